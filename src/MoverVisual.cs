@@ -1,0 +1,25 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class MoverVisual : MonoBehaviour
+{
+    public GameObject part1;
+    public GameObject part2;
+    public AudioSource sound;
+
+    public void SetMaterial (Material mat)
+    {
+        part1.GetComponent<MeshRenderer>().material = mat;
+        part2.GetComponent<MeshRenderer>().material = mat;
+    }
+
+    /// <summary>
+    /// Swaps part1 for part2 and plays the sound; nothing here swaps them back.
+    /// </summary>
+    public void Active()
+    {
+        sound.Play();
+        part1.SetActive(false);
+        part2.SetActive(true);
+    }
+}
