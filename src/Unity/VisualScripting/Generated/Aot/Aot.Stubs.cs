@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// because removal would also drop the references they exist to make.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Named after ParentConstraint, yet every local is UnityEngine.Object. The truth operator
