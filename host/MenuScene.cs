@@ -1,4 +1,5 @@
-// What the menu scene holds.
+// What the menu scene holds: the level list, its dialogs, settings, the error alert and the
+// command-line reader. Its presentation pieces come from BuildMenuLook (MenuLookScene.cs).
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -9,6 +10,7 @@ namespace Host
         static void BuildMenu(Session session)
         {
             Make("Menu");
+            BuildMenuLook(session);
         }
     }
 }
