@@ -1,7 +1,17 @@
 using UnityEngine;
 
-/// <summary>A jump pad. Behaviour comes with the obstacles issue.</summary>
+/// <summary>
+/// The jump pad tile (ground type 2). GameEvents calls Trigger when the ball takes off from it.
+/// </summary>
 public class JumpPad : MonoBehaviour
 {
-    public void Trigger() { }
+    public GameObject idle;
+    public GameObject fired;
+
+    /// <summary>Shows that the pad fired: its idle part gives way to its fired part.</summary>
+    public void Trigger()
+    {
+        idle.SetActive(false);
+        fired.SetActive(true);
+    }
 }
