@@ -196,8 +196,10 @@ namespace Host
             {
                 case null: return "null";
                 case string s: return "\"" + s + "\"";
+                case bool b: return b ? "true" : "false";
                 case UnityEngine.Object o: return o == null ? "null (destroyed)" : o is Component ? o.name + " (" + o.GetType().Name + ")" : o.ToString();
                 case IFormattable f: return f.ToString(null, CultureInfo.InvariantCulture);
+                case IDictionary d when depth < 2: return "{" + string.Join(", ", d.Keys.Cast<object>().Select(k => k + "=" + Format(d[k], depth + 1))) + "}";
                 case IEnumerable e when depth < 2:
                     var items = e.Cast<object>().ToList();
                     return "[" + string.Join(", ", items.Take(12).Select(x => Format(x, depth + 1))) + (items.Count > 12 ? ", ... (" + items.Count + ")" : "") + "]";
