@@ -61,6 +61,7 @@ namespace Host
             if (words.Length == 0 || words[0].StartsWith("#")) return true;
             try
             {
+                if (words[0] == "click" || words[0] == "type" || words[0] == "slide" || words[0] == "pointer") Loop.StartPending();
                 switch (words[0])
                 {
                     case "quit": return false;

@@ -132,14 +132,20 @@ namespace UnityEngine
             for (int k = 0; k < n; k++) Frame();
         }
 
+        /// <summary>Calls Start on the scripts that have not had it: before a frame's updates and before input reaches them.</summary>
+        public static void StartPending()
+        {
+            foreach (Behaviour b in Objects.SelectMany(o => o.components).OfType<Behaviour>().ToList())
+                if (!b.destroyed && b.isActiveAndEnabled && awoken.Contains(b) && started.Add(b)) Send(b, "Start");
+        }
+
         static void Frame()
         {
             frame++;
             Time.deltaTime = FrameTime;
             Time.time += FrameTime;
+            StartPending();
             var behaviours = Objects.SelectMany(o => o.components).OfType<Behaviour>().ToList();
-            foreach (Behaviour b in behaviours)
-                if (!b.destroyed && b.isActiveAndEnabled && awoken.Contains(b) && started.Add(b)) Send(b, "Start");
             foreach (Behaviour b in behaviours)
                 if (!b.destroyed && b.isActiveAndEnabled && started.Contains(b)) Send(b, "Update");
             foreach (Coroutine c in coroutines.ToList()) Step(c);
