@@ -52,8 +52,11 @@ namespace SimpleFileBrowser
             Directory.CreateDirectory(Path.Combine(directoryPath, folderName)).FullName;
         public static string RenameFile(string path, string newName)
         {
+            // A rename never overwrites another file: when newName is taken, the file keeps its
+            // name and its own path is returned.
             string target = Path.Combine(Path.GetDirectoryName(path), newName);
-            if (path != target) File.Move(path, target);
+            if (File.Exists(target)) return path;
+            File.Move(path, target);
             return target;
         }
         public static void DeleteFile(string path) => File.Delete(path);
