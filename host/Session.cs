@@ -196,6 +196,7 @@ namespace Host
             {
                 case null: return "null";
                 case string s: return "\"" + s + "\"";
+                case bool b: return b ? "true" : "false";
                 case UnityEngine.Object o: return o == null ? "null (destroyed)" : o is Component ? o.name + " (" + o.GetType().Name + ")" : o.ToString();
                 case IFormattable f: return f.ToString(null, CultureInfo.InvariantCulture);
                 case IEnumerable e when depth < 2:
