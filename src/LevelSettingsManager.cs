@@ -19,7 +19,7 @@ public class LevelSettingsManager : MonoBehaviour
         levelName.text = editor.levelSettings[1];
         levelSpeed.text = editor.levelSettings[4];
         speedSlider.value = float.Parse(editor.levelSettings[4]);
-        portalCheckmark.SetActive(editor.levelSettings[3] == "true");
+        portalCheckmark.SetActive(editor.levelSettings[8] == "true");
     }
 
     public void ShowWindow(bool enable)

@@ -40,7 +40,8 @@ namespace UnityEngine.Events
                 if (call.target == null) continue;
                 object[] args = call.arguments.Length > 0 ? call.arguments : eventArgs;
                 MethodInfo m = call.target.GetType().GetMethods(BindingFlags.Instance | BindingFlags.Public)
-                    .FirstOrDefault(x => x.Name == call.methodName && x.GetParameters().Length == args.Length);
+                    .Where(x => x.Name == call.methodName && x.GetParameters().Length == args.Length)
+                    .OrderByDescending(x => x.GetParameters().Select((p, k) => args[k] == null || p.ParameterType.IsInstanceOfType(args[k])).All(b => b)).FirstOrDefault();
                 if (m == null) { Debug.LogError("Missing method " + call.methodName + " on " + call.target); continue; }
                 object[] converted = m.GetParameters().Select((p, k) => Convert(args[k], p.ParameterType)).ToArray();
                 try { m.Invoke(call.target, converted); }

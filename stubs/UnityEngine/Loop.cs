@@ -233,6 +233,7 @@ namespace UnityEngine
         {
             while (true)
             {
+                if (c.done) return;
                 if (c.stopped || c.owner == null) { c.done = true; return; }
                 if (c.started && !Ready(c)) return;
                 c.started = true;
