@@ -41,7 +41,7 @@ public class ErrorCatcher : MonoBehaviour
 
             completeLog += "\nErrorSplit--\n" + condition + "\n" + stackTrace;
 
-            Alert("An Unexpected error has occurred.", s);
+            if (GlobalValues.MainValues.useDebugger) Alert("An Unexpected error has occurred.", s);
             return;
         }
     }

@@ -483,6 +483,7 @@ public class LevelDecompiler : MonoBehaviour
         {
             yield return www.SendWebRequest();
             musicPlayer.clip = DownloadHandlerAudioClip.GetContent(www);
+            musicPlayer.Play();
         }
     }
 

@@ -112,7 +112,7 @@ public class TileGenerator : MonoBehaviour
     private void UpdateTile()
     {
         // Conditions: player position + offset > creationStep.
-        if ((GlobalValues.MainValues.loose || creationStep >= GlobalValues.MainValues.levelLength - 1) && levelProgress.position.z + spawnOffset > creationStep)
+        if (!(GlobalValues.MainValues.loose || creationStep >= GlobalValues.MainValues.levelLength - 1) && levelProgress.position.z + spawnOffset > creationStep)
         {
             // First step is just creation.
             creationStep++;
