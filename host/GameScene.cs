@@ -13,6 +13,16 @@ namespace Host
         static void BuildGame(Session session)
         {
             Transform prefabs = Prefabs();
+            // Kept from the menu when the game is reached from there; here for a start at the game,
+            // made first so that the options are read before the run starts.
+            var lines = Add<CommandLines>(Make("CommandLines"));
+            lines.general = new AudioMixer { name = "General" };
+            lines.music = new AudioMixer { name = "MusicMixer" };
+            GameObject catcherObject = Make("ErrorCatcher", null, typeof(RectTransform));
+            var catcher = Add<ErrorCatcher>(catcherObject);
+            catcher.button = (RectTransform)Make("Alert", catcherObject.transform, typeof(RectTransform)).transform;
+            catcher.textOutput = Label("AlertText", catcher.button);
+
             var plain = new Material { name = "Plain" };
             var tileMaterial = new Material { name = "Tiles" };
 
@@ -135,15 +145,6 @@ namespace Host
             ct.crown3 = Make("Crown3", ct.crownIndicators[2].transform, typeof(RectTransform));
             Add<Button>(Make("Retry", finish.transform, typeof(RectTransform))).onClick.AddPersistentListener(gs, "Retry");
             Add<Button>(Make("Leave", finish.transform, typeof(RectTransform))).onClick.AddPersistentListener(gs, "Leave");
-
-            // Kept from the menu when the game is reached from there; here for a start at the game.
-            var lines = Add<CommandLines>(Make("CommandLines"));
-            lines.general = new AudioMixer { name = "General" };
-            lines.music = new AudioMixer { name = "MusicMixer" };
-            GameObject catcherObject = Make("ErrorCatcher", null, typeof(RectTransform));
-            var catcher = Add<ErrorCatcher>(catcherObject);
-            catcher.button = (RectTransform)Make("Alert", catcherObject.transform, typeof(RectTransform)).transform;
-            catcher.textOutput = Label("AlertText", catcher.button);
 
             AddObstacleData(session, tg, ld, prefabs);
         }

@@ -195,6 +195,7 @@ namespace Host
             switch (v)
             {
                 case null: return "null";
+                case bool b: return b ? "true" : "false";
                 case string s: return "\"" + s + "\"";
                 case UnityEngine.Object o: return o == null ? "null (destroyed)" : o is Component ? o.name + " (" + o.GetType().Name + ")" : o.ToString();
                 case IFormattable f: return f.ToString(null, CultureInfo.InvariantCulture);

@@ -122,6 +122,7 @@ namespace UnityEngine.Audio
         readonly Dictionary<string, float> values = new Dictionary<string, float>();
         public bool SetFloat(string name, float value) { values[name] = value; return true; }
         public bool GetFloat(string name, out float value) => values.TryGetValue(name, out value);
+        public override string ToString() => name + string.Concat(values.Select(v => " " + v.Key + "=" + v.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)));
     }
 }
 
