@@ -196,8 +196,8 @@ namespace Host
             switch (v)
             {
                 case null: return "null";
-                case string s: return "\"" + s + "\"";
                 case bool b: return b ? "true" : "false";
+                case string s: return "\"" + s + "\"";
                 case UnityEngine.Object o: return o == null ? "null (destroyed)" : o is Component ? o.name + " (" + o.GetType().Name + ")" : o.ToString();
                 case IFormattable f: return f.ToString(null, CultureInfo.InvariantCulture);
                 case IDictionary d when depth < 2: return "{" + string.Join(", ", d.Keys.Cast<object>().Select(k => k + "=" + Format(d[k], depth + 1))) + "}";
