@@ -36,6 +36,8 @@ namespace UnityEngine
             Time.time = 0; Time.deltaTime = 0;
             Input.Reset();
             Camera.ResetMain();
+            Screen.orientation = ScreenOrientation.LandscapeLeft;
+            RenderSettings.fogColor = default;
         }
 
         /// <summary>Loads scene n now: what is not kept goes, the builder makes the new objects, then they wake.</summary>
