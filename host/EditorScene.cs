@@ -37,7 +37,7 @@ namespace Host
             var ld = Add<LevelDecompiler>(Make("LevelDecompiler"));
             ld.editor = true; ld.core1 = core; ld.ids = new int[0];
             ld.collisionBlock = ld.groundedCollisionBlock = ld.collisionBackup = new LevelDecompiler.CollisionSetup[0];
-            cm.editor = core; cm.tm = Add<ThemeManager>(Make("ThemeManager"));
+            cm.editor = core; cm.tm = AddThemes(Make("ThemeManager"), new Material { name = "Tiles" });
             core.ld = ld; core.themes = new[] { new ThemeCapsule() };
             core.themeIndicator = Marker("ThemeMarker", prefabs); core.filterIndicator = Marker("FilterMarker", prefabs);
             core.startPosIndicator = Marker("StartMarker", prefabs).gameObject;
@@ -88,8 +88,8 @@ namespace Host
             Btn("CloseTheme", tw, ets, "Close");
             Btn("ChooseTheme", tw, ets, "SetTheme");
             ets.themeWindow = Window("ThemeList", tw);
-            ets.themes = new EditorThemeSettings.ThemeOptions[3];
-            for (int i = 0; i < 3; i++)
+            ets.themes = new EditorThemeSettings.ThemeOptions[ThemeLooks().Length];
+            for (int i = 0; i < ets.themes.Length; i++)
             {
                 ets.themes[i] = new EditorThemeSettings.ThemeOptions { name = "Theme" + i, indicator = new Sprite { name = "Theme" + i } };
                 Btn("Theme" + i, ets.themeWindow.transform, ets, "ChangeTheme", i);
@@ -98,11 +98,7 @@ namespace Host
             Btn("ApplyGray", tw, ets, "evaluateGrayScale");
             var lde = ets.designEditor = Add<LevelDesignEditor>(Make("DesignEditor", tw));
             lde.optionList = Make("DesignOptions", tw);
-            lde.settings = new[]
-            {
-                Design(new DesignCapsule { DesignID = 1, capsuleName = "Spikes", allowedThemes = new[] { 0, 1 } }, new DesignCapsule { DesignID = 2, capsuleName = "Crystals", allowedThemes = new[] { 2 } }),
-                Design(new DesignCapsule { DesignID = 1, capsuleName = "Tall", allowedThemes = new[] { 1, 2 } }),
-            };
+            lde.settings = DesignTypes();
             for (int i = 0; i < lde.settings.Length; i++) Btn("DesignType" + i, tw, lde, "SelectOpion", i);
             var designButton = Make("Design", prefabs);
             var dsb = Add<DesignSelectorButtonManager>(designButton);
@@ -228,8 +224,6 @@ namespace Host
             r.sharedMaterial = new Material { name = name };
             return r.transform;
         }
-
-        static DesignSettings Design(params DesignCapsule[] options) => new DesignSettings { options = options };
 
         static GameObject Window(string name, Transform parent)
         {

@@ -69,7 +69,7 @@ namespace Host
             GameObject levelObject = Make("Level");
             var ld = Add<LevelDecompiler>(levelObject);
             var te = Add<TriggerEvents>(levelObject);
-            var tm = Add<ThemeManager>(levelObject);
+            var tm = AddThemes(levelObject, tileMaterial);
             Add<FilterManager>(levelObject);
             var gs = Add<GameStats>(levelObject);
             tg.ld = ld;
@@ -85,14 +85,6 @@ namespace Host
             Pickup(tg, ld, 102, 4, prefabs, plain, false);
             te.themeManager = tm;
             ball.themeManager = tm; ball.tg = tg; ball.pt = pt; ball.gameManager = gs;
-            tm.tileMaterial = tileMaterial;
-            tm.designTypes = 1;
-            tm.themes = new[]
-            {
-                Theme(new Color(0.6f, 0.8f, 1), new Color(0.5f, 0.7f, 1), Color.white),
-                Theme(new Color(1, 0.6f, 0.3f), new Color(0.9f, 0.4f, 0.2f), new Color(1, 0.9f, 0.7f)),
-                Theme(new Color(0.1f, 0.1f, 0.2f), new Color(0, 0, 0.1f), new Color(0.4f, 0.4f, 0.6f)),
-            };
             gs.progress = pt; gs.gameEvents = ball; gs.tileGenerator = tg; gs.triggerEvents = te;
             gs.ball = ballObject.transform;
             // 0: a falling tile's drop; 4: the easing of moving ground; 1 to 3 are straight.
@@ -180,9 +172,6 @@ namespace Host
             tg.objs[id - 1].instance = prefab;
             tg.objs[id - 1].collisionID = ld.collisionBlock.Length;
         }
-
-        static ThemeManager.Theme Theme(Color fog, Color background, Color tile) =>
-            new ThemeManager.Theme { fog = fog, background = background, tile = tile };
 
         static AnimationCurve Straight() => new AnimationCurve(new Keyframe(0, 0, 1, 1), new Keyframe(1, 1, 1, 1));
 
