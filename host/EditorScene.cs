@@ -77,7 +77,7 @@ namespace Host
             core.checkMark = settings.portalCheckmark = Make("Checkmark", portal.transform);
             Btn("Music", sw, ld, "LoadMusic");
             Btn("BaseTheme", sw, settings, "SetTheme");
-            Btn("TestLevel", sw, settings, "LoadGame");
+            Btn("TestLevel", sw, cm, "SavePos").onClick.AddPersistentListener(settings, "LoadGame");
 
             // Themes: the section window, its theme list and the design options.
             var ets = settings.ets = core.themeEditor = Add<EditorThemeSettings>(Make("ThemeSettings"));
