@@ -2,6 +2,7 @@
 // generator with its tile sets and prefabs, the level loader with its collision tables, the
 // events, themes and filters, the music, the finish screen, the error alert and the command-line
 // reader. The obstacles' tile sets, prefabs and collision blocks come from AddObstacleData.
+using System.Linq;
 using UnityEngine;
 using UnityEngine.Audio;
 using UnityEngine.UI;
@@ -25,6 +26,10 @@ namespace Host
 
             var plain = new Material { name = "Plain" };
             var tileMaterial = new Material { name = "Tiles" };
+
+            // Made before the ball, so the level is laid out before the ball's Start: the extend
+            // tile waits for the ball's GameEvents to mark its cells, which by then are loaded.
+            var ld = Add<LevelDecompiler>(Make("LevelDecompiler"));
 
             // The run: the progress point carries the ball (two rows ahead) and the camera.
             GameObject progress = Make("Progress");
@@ -58,16 +63,15 @@ namespace Host
             GameObject tilesObject = Make("Tiles");
             var tg = Add<TileGenerator>(tilesObject);
             tg.spawnOffset = 29;
-            var ground = new GameObject[15];
+            var ground = new GameObject[17];
             for (int k = 0; k < ground.Length; k++) ground[k] = Placeholder("Ground" + k, prefabs, tileMaterial);
             tg.tiles = new[] { new TileSet { ID = 1, tile = ground } };
             tg.ends = new[] { Placeholder("End", prefabs, plain) };
-            tg.objs = new EnemySet[102];
+            tg.objs = new EnemySet[107];
             for (int k = 0; k < tg.objs.Length; k++) tg.objs[k] = new EnemySet { ID = k + 1, mod = new Modifiers() };
 
             // The level, its events and the run's end.
             GameObject levelObject = Make("Level");
-            var ld = Add<LevelDecompiler>(levelObject);
             var te = Add<TriggerEvents>(levelObject);
             var tm = Add<ThemeManager>(levelObject);
             Add<FilterManager>(levelObject);
@@ -146,12 +150,134 @@ namespace Host
             Add<Button>(Make("Retry", finish.transform, typeof(RectTransform))).onClick.AddPersistentListener(gs, "Retry");
             Add<Button>(Make("Leave", finish.transform, typeof(RectTransform))).onClick.AddPersistentListener(gs, "Leave");
 
-            AddObstacleData(session, tg, ld, prefabs);
+            AddObstacleData(tg, ld, prefabs, plain, cameraObject.transform);
         }
 
-        /// <summary>The obstacles' tile sets, prefabs, enemies and collision blocks (the obstacles issue).</summary>
-        static void AddObstacleData(Session session, TileGenerator tg, LevelDecompiler ld, Transform prefabs)
+        /// <summary>
+        /// The obstacles: the jump pad (2) and fragile (3) tile sets, the pivot, block materials and
+        /// marker, road (28) and extend tile (29), the deadly enemy (1), launcher (2), turret (64),
+        /// button plate (65), laser block (66) and door (67), and the collision of each ground and
+        /// enemy code: ground types 1 plain, 2 pad, 3 fragile, 4 block that reacts when reached;
+        /// hazards 2 launcher, 5 deadly, 8-11 block markers (104-107: -x, +z, +x, -z), 12 plate.
+        /// </summary>
+        static void AddObstacleData(TileGenerator tg, LevelDecompiler ld, Transform prefabs, Material plain, Transform view)
         {
+            tg.activeMaterial = new Material { name = "Cracked" };
+            tg.materials = new[] { plain, new Material { name = "Fragile" }, new Material { name = "Mover" }, new Material { name = "Automatic" } };
+            tg.reference = Make("Pivot", prefabs);
+
+            GameObject pad = Placeholder("JumpPad", prefabs, plain);
+            var jump = Add<JumpPad>(pad);
+            jump.idle = Placeholder("PadIdle", pad.transform, plain);
+            jump.fired = Part("PadFired", pad.transform, plain, false);
+            GameObject fragile = Placeholder("FragileTile", prefabs, tg.materials[1]);
+            var ft = Add<FragileTile>(fragile);
+            ft.activeMaterial = tg.activeMaterial; ft.render = fragile.GetComponent<MeshRenderer>(); ft.sound = Add<AudioSource>(fragile);
+            tg.tiles = GlobalValues.Methods.Append(GlobalValues.Methods.Append(tg.tiles, new TileSet { ID = 2, tile = new[] { pad } }), new TileSet { ID = 3, tile = new[] { fragile } });
+            ld.groundedCollisionBlock = new[] { Collision(2, 2), Collision(3, 3) }
+                .Concat(new[] { 5, 6, 7, 8, 12, 13, 14, 28 }.Concat(Enumerable.Range(18, 10)).Select(id => Collision(id, 1)))
+                .Concat(new[] { 9, 10, 11, 15, 16, 17 }.Select(id => Collision(id, 4))).ToArray();
+
+            var marker = Add<MoverVisual>(Make("Marker", prefabs));
+            marker.part1 = Placeholder("MarkerIdle", marker.transform, plain);
+            marker.part2 = Part("MarkerMoving", marker.transform, plain, false);
+            marker.sound = Add<AudioSource>(marker.gameObject);
+            for (int id = 104; id <= 107; id++) Enemy(tg, ld, id, (byte)(id - 96), null);
+
+            var turret = Add<Turret>(Make("Turret", prefabs));
+            turret.turretHead = Placeholder("TurretHead", turret.transform, plain).transform;
+            turret.laser = Part("TurretBeam", turret.transform, plain, false).transform;
+            turret.sound = Add<AudioSource>(turret.gameObject);
+            var tm = Add<DynamicMove>(turret.gameObject);
+            tm.type = 1; tm.turret = turret;
+
+            var plate = Add<ButtonPlate>(Make("ButtonPlate", prefabs));
+            plate.triggerA = Placeholder("PlateUp", plate.transform, plain);
+            plate.triggerB = Part("PlateUpAlt", plate.transform, plain, false);
+            plate.triggeredA = Part("PlateDown", plate.transform, plain, false);
+            plate.triggeredB = Part("PlateDownAlt", plate.transform, plain, false);
+            plate.sound = Add<AudioSource>(plate.gameObject);
+            Enemy(tg, ld, 65, 12, null);
+
+            var laser = Add<LaserBlock>(Make("LaserBlock", prefabs));
+            GameObject Side(string name, bool on) => Part(name, laser.transform, plain, on);
+            laser.laserA = Side("LeftEmitter", true); laser.laserB = Side("RightEmitter", true); laser.laserC = Side("FrontEmitter", true);
+            laser.laserD = Side("LeftEmitterAlt", false); laser.laserE = Side("RightEmitterAlt", false); laser.laserF = Side("FrontEmitterAlt", false);
+            laser.laserLeft = Side("LeftBeam", false); laser.laserRight = Side("RightBeam", false); laser.laserFront = Side("FrontBeam", false);
+            var lm = Add<DynamicMove>(laser.gameObject);
+            lm.type = 0; lm.laser = laser;
+
+            var door = Add<DoorGate>(Placeholder("Door", prefabs, plain));
+            door.LaserIndicator = Part("DoorBeam", door.transform, plain, false);
+            tg.main = new[] { marker.gameObject, turret.gameObject, plate.gameObject, laser.gameObject, door.gameObject };
+
+            var road = Add<RoadUp>(Make("Road", prefabs));
+            road.anim = Placeholder("RoadPiece", road.transform, plain).transform;
+            road.anim.localPosition = new Vector3(0, -3, 0);
+            var extend = Add<ExtendTile>(Make("ExtendTile", prefabs));
+            extend.reference = ExtendPiece("ExtendPiece", prefabs, plain, 0);
+            extend.emptyReference = Make("ExtendLine", prefabs);
+            extend.initialTiles = new[] { -1, 0, 1 }.Select(x => ExtendPiece("ExtendBase", extend.transform, plain, x).gameObject).ToArray();
+            tg.groundObjs = new[] { road.gameObject, extend.gameObject };
+
+            // The deadly enemy: its look chosen by design type 0 of the theme, its side by its lane,
+            // an eye facing the camera, its base shadowed with the tile under it.
+            GameObject spike = Make("Spike", prefabs);
+            var design = Add<EnemyDesign>(spike);
+            design.defaultStyle = new[] { Placeholder("SpikeDefault", spike.transform, plain) };
+            design.styles = new[] { Style(1, "SpikeStyle1", spike, plain), Style(2, "SpikeStyle2", spike, plain) };
+            Add<AsymetricShuffle>(spike).PosType = AsymetricShuffle.shuffleType.Align;
+            Add<LockView>(Placeholder("SpikeEye", spike.transform, plain)).view = view;
+            Enemy(tg, ld, 1, 5, spike, Placeholder("SpikeBase", spike.transform, plain).GetComponent<MeshRenderer>());
+
+            // The launcher: its clip follows the progress point, a sound and a shake on its frames;
+            // its look by the first design of the theme (geralType).
+            GameObject launcher = Make("Launcher", prefabs);
+            var anim = Add<Animation>(launcher);
+            anim.controller = Add<Animator>(launcher);
+            anim.controller.clips = new[] { new AnimationClip { name = "Launch", length = 1, frameRate = 30 } };
+            anim.animationName = "Launch"; anim.focalFrame = 30; anim.startAnimation = 6;
+            anim.sounds = new[] { new SoundSetup { sound = Add<AudioSource>(launcher), playOnFrame = new float[] { 15 } } };
+            anim.shakes = new[] { new ShakeSetup { playOnFrame = new float[] { 25 }, strength = 2, speed = 1, distanceOffset = 0.5f } };
+            var ld2 = Add<EnemyDesign>(launcher);
+            ld2.geralType = true;
+            ld2.defaultStyle = new[] { Placeholder("LauncherDefault", launcher.transform, plain) };
+            ld2.styles = new[] { Style(2, "LauncherStyle2", launcher, plain) };
+            Enemy(tg, ld, 2, 2, launcher);
+        }
+
+        static LevelDecompiler.CollisionSetup Collision(int id, byte type) =>
+            new LevelDecompiler.CollisionSetup { ID = id, block = new[] { new LevelDecompiler.CollisionBlock { collisionType = type } } };
+
+        /// <summary>Enemy id: its prefab (with ObjDefinitions when given) and a collision block of type on its own cell.</summary>
+        static void Enemy(TileGenerator tg, LevelDecompiler ld, int id, byte type, GameObject prefab, MeshRenderer shadow = null)
+        {
+            if (prefab != null)
+                Add<ObjDefinitions>(prefab).enemySe = new EnemyObjDefinitions { shadow = shadow == null ? new MeshRenderer[0] : new[] { shadow }, deletePos = -1 };
+            ld.collisionBlock = GlobalValues.Methods.Append(ld.collisionBlock, Collision(id, type));
+            tg.objs[id - 1].instance = prefab;
+            tg.objs[id - 1].collisionID = ld.collisionBlock.Length;
+        }
+
+        static GameObject Part(string name, Transform parent, Material material, bool active)
+        {
+            GameObject go = Placeholder(name, parent, material);
+            go.SetActive(active);
+            return go;
+        }
+
+        static EnemyDesign.EnemyStyleSetting Style(int type, string name, GameObject enemy, Material material) =>
+            new EnemyDesign.EnemyStyleSetting { type = type, style = new[] { Part(name, enemy.transform, material, false) } };
+
+        /// <summary>A flickering piece of an extend tile, at x on its line: off until activated.</summary>
+        static ExtendTileObject ExtendPiece(string name, Transform parent, Material material, int x)
+        {
+            var piece = Add<ExtendTileObject>(Make(name, parent));
+            piece.transform.localPosition = new Vector3(x, -0.075f, 0);
+            piece.txO = Part("Outline", piece.transform, material, false);
+            piece.txI = Part("Inner", piece.transform, material, false);
+            piece.enabled = false;
+            return piece;
         }
 
         static GameObject Placeholder(string name, Transform parent, Material material)
@@ -165,7 +291,6 @@ namespace Host
         static void Pickup(TileGenerator tg, LevelDecompiler ld, int id, byte code, Transform prefabs, Material material, bool activator)
         {
             GameObject prefab = Placeholder(id == 100 ? "Gem" : "Crown", prefabs, material);
-            Add<ObjDefinitions>(prefab).enemySe = new EnemyObjDefinitions { shadow = new MeshRenderer[0], deletePos = -1 };
             if (activator)
             {
                 var pickup = Add<PickUpActivator>(prefab);
@@ -173,12 +298,7 @@ namespace Host
                 pickup.gameObject = prefab;
                 pickup.part = Add<ParticleSystem>(prefab);
             }
-            ld.collisionBlock = GlobalValues.Methods.Append(ld.collisionBlock, new LevelDecompiler.CollisionSetup
-            {
-                ID = id, block = new[] { new LevelDecompiler.CollisionBlock { collisionType = code } },
-            });
-            tg.objs[id - 1].instance = prefab;
-            tg.objs[id - 1].collisionID = ld.collisionBlock.Length;
+            Enemy(tg, ld, id, code, prefab);
         }
 
         static ThemeManager.Theme Theme(Color fog, Color background, Color tile) =>
