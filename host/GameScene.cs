@@ -228,7 +228,7 @@ namespace Host
             design.styles = new[] { Style(1, "SpikeStyle1", spike, plain), Style(2, "SpikeStyle2", spike, plain) };
             Add<AsymetricShuffle>(spike).PosType = AsymetricShuffle.shuffleType.Align;
             Add<LockView>(Placeholder("SpikeEye", spike.transform, plain)).view = view;
-            Enemy(tg, ld, 1, 5, spike, Placeholder("SpikeBase", spike.transform, plain).GetComponent<MeshRenderer>());
+            Enemy(tg, ld, 1, 5, spike, Placeholder("SpikeBase", spike.transform, plain).GetComponent<MeshRenderer>(), -3);
 
             // The launcher: its clip follows the progress point, a sound and a shake on its frames;
             // its look by the first design of the theme (geralType).
@@ -244,16 +244,18 @@ namespace Host
             ld2.defaultStyle = new[] { Placeholder("LauncherDefault", launcher.transform, plain) };
             ld2.styles = new[] { Style(2, "LauncherStyle2", launcher, plain) };
             Enemy(tg, ld, 2, 2, launcher);
+            // A design applied by hand: `set DesignCaller change true`.
+            Add<Caller>(Make("DesignCaller")).design = new short[] { 2 };
         }
 
         static LevelDecompiler.CollisionSetup Collision(int id, byte type) =>
             new LevelDecompiler.CollisionSetup { ID = id, block = new[] { new LevelDecompiler.CollisionBlock { collisionType = type } } };
 
-        /// <summary>Enemy id: its prefab (with ObjDefinitions when given) and a collision block of type on its own cell.</summary>
-        static void Enemy(TileGenerator tg, LevelDecompiler ld, int id, byte type, GameObject prefab, MeshRenderer shadow = null)
+        /// <summary>Enemy id: its prefab (with ObjDefinitions, removed deletePos behind the progress point) and a collision block of type on its own cell.</summary>
+        static void Enemy(TileGenerator tg, LevelDecompiler ld, int id, byte type, GameObject prefab, MeshRenderer shadow = null, float deletePos = -1)
         {
             if (prefab != null)
-                Add<ObjDefinitions>(prefab).enemySe = new EnemyObjDefinitions { shadow = shadow == null ? new MeshRenderer[0] : new[] { shadow }, deletePos = -1 };
+                Add<ObjDefinitions>(prefab).enemySe = new EnemyObjDefinitions { shadow = shadow == null ? new MeshRenderer[0] : new[] { shadow }, deletePos = deletePos };
             ld.collisionBlock = GlobalValues.Methods.Append(ld.collisionBlock, Collision(id, type));
             tg.objs[id - 1].instance = prefab;
             tg.objs[id - 1].collisionID = ld.collisionBlock.Length;

@@ -1,0 +1,93 @@
+// The obstacles in the game scene (scene 1): levels written by the editor's save, each ground and
+// enemy code played from the start. The ball rolls lane 2 (x 0) from row 2 at 7 rows a second.
+using System.IO;
+using System.Linq;
+using Host;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+namespace Tests
+{
+    public class ObstacleSceneTests
+    {
+        /// <summary>
+        /// 60 rows of "0,1,1,1,0" with the given rows replaced (cells "id[:enemy[:args[:enemyArgs]]]"),
+        /// saved as the editor saves, with a theme of design style at row -1; then the game scene.
+        /// </summary>
+        static Harness Play(byte style, params (int z, string row)[] special)
+        {
+            var h = new Harness();
+            string[] rows = Enumerable.Range(0, 60).Select(z => special.FirstOrDefault(s => s.z == z).row ?? "0,1,1,1,0").ToArray();
+            var dc = new dataCapsule[5, rows.Length];
+            for (int z = 0; z < rows.Length; z++)
+                for (int x = 0; x < 5; x++)
+                {
+                    string[] c = rows[z].Split(',')[x].Split(':').Concat(new[] { "0", "n", "n" }).ToArray();
+                    dc[x, z] = new dataCapsule { ID = int.Parse(c[0]), enemyID = int.Parse(c[1]), Args = c[2], enemyArgs = c[3] };
+                }
+            var ld = new GameObject("Saver").AddComponent<LevelDecompiler>();
+            ld.SetHeader(("RSR380-1b;Hash;Name;Me;7;" + rows.Length + ";1;1;false;;").Split(';'));
+            GlobalValues.MainValues.levelPath = Path.Combine(h.DataPath, "level00000");
+            var theme = new ThemeCapsule { Tile = -1, levelDesign = new[] { LevelDesign.New(0, style) } };
+            ld.CompileData(dc, new[] { theme }, new FilterCapsule[0], rows.Length);
+            return h.Load(1);
+        }
+
+        static GameEvents Ball(Harness h) => h.Get<GameEvents>("Ball");
+        static TileGenerator.Storage Cell(Harness h, int lane, int row) => h.Get<TileGenerator>("Tiles").levelVisuals[lane + 1, row];
+        static bool Shown(string name) => Session.ActiveObjects().Any(o => o.name == name);
+        /// <summary>Runs until the ball reaches z.</summary>
+        static void To(Harness h, float z) => h.Do("run " + ((z - Ball(h).transform.position.z) / 7).ToString(System.Globalization.CultureInfo.InvariantCulture));
+
+        [Fact]
+        public void GroundTilesShapeJumpFallEaseSlideRiseAndExtend()
+        {
+            using var h = Play(0, (6, "0,1,2,1,0"), (12, "0,1,3,1,0"), (16, "0,18,1,26,0"), (20, "0,0,5,5,0"), (21, "0,7,7,7,0"),
+                (24, "0,1,28,1,0"), (26, "0,0,29:0:1_tft/0_ttf,0,0"), (27, "0,0,0,0,0"), (28, "0,0,0,0,0"));
+            h.Do("run 0.05");
+            var tiles = h.Get<TileGenerator>("Tiles");
+            Assert.Equal(("Ground6(Clone)", "Ground0(Clone)"), (Cell(h, 1, 3).Tile.name, Cell(h, 2, 3).Tile.name));
+            Move[] moving = tiles.GetComponentsInChildren<Move>();
+            Assert.Equal((17f, 0f), (moving[0].transform.position.z, tiles.GetComponentInChildren<Sliding>().transform.position.x));
+            To(h, 8);
+            Assert.True(Ball(h).transform.position.y > 1 && Cell(h, 2, 6).Tile.GetComponent<JumpPad>().fired.activeSelf);
+            To(h, 13);
+            Assert.True(Cell(h, 2, 12).Tile.transform.position.y < 0);
+            Transform road = tiles.GetComponentInChildren<RoadUp>().anim;
+            Assert.Equal((-3f, 40f), (road.localPosition.y, tiles.GetComponentInChildren<Leaning>().transform.eulerAngles.z));
+            To(h, 18);
+            Assert.Equal((16f, 2f), (moving[0].transform.position.z, tiles.GetComponentInChildren<Sliding>().transform.position.x));
+            float swing = moving[1].transform.position.x;
+            h.Do("run 0.1");
+            Assert.NotEqual(swing, moving[1].transform.position.x);
+            To(h, 23);
+            Assert.Equal(0f, tiles.GetComponentInChildren<Leaning>().transform.eulerAngles.z);
+            To(h, 31);
+            Assert.Equal((0f, 1f), (road.localPosition.y, h.Get<Transform>("ExtendLine(Clone)").localPosition.x));
+            Assert.Equal(new byte[] { 1, 0, 1 }, new[] { Ball(h).i[3, 27], Ball(h).i[4, 27], Ball(h).i[5, 27] });
+            Assert.True(Ball(h).Safe);
+        }
+
+        [Fact]
+        public void BlocksFallMoveByAMarkerOrByThemselvesAndCarryWhatStandsOnThem()
+        {
+            using var h = Play(0, (10, "0,1,9,1,0"), (11, "0,1,9,1,0"), (15, "0,1,12:104,12,0"), (16, "0,0,12,12,0"), (17, "0,0,12,12:100,0"),
+                (18, "0,0,12,12,0"), (22, "0,15,15:110,0,0"), (23, "0,15,15,0,0"), (24, "0,15:67:n:2_f,15,0,0"));
+            h.Do("run 0.05");
+            ManagerDynamicGroups[] groups = h.Get<TileGenerator>("Tiles").GetComponentsInChildren<ManagerDynamicGroups>();
+            Assert.Equal(new[] { ManagerDynamicGroups.GroupType.fragile, ManagerDynamicGroups.GroupType.mover, ManagerDynamicGroups.GroupType.moverAuto },
+                groups.Select(g => g.groupType));
+            To(h, 12);
+            Assert.True(groups[0].transform.position.y < 0);
+            To(h, 17);
+            Assert.Equal((-1f, 0f), (groups[1].transform.position.x, groups[2].transform.position.x));
+            Assert.False(groups[0]);
+            To(h, 25);
+            Assert.Equal((1f, 0f), (groups[2].transform.position.x, h.Get<Transform>("Door(Clone)").position.x));
+            Assert.True(groups[2].moverActivator.part2.activeSelf);
+            h.Do("run 10");
+            Assert.Equal(("100%", "1"), (h.Get<Text>("FinalPercentage").text, h.Get<Text>("GemsAmount").text));
+        }
+    }
+}
