@@ -89,5 +89,75 @@ namespace Tests
             h.Do("run 10");
             Assert.Equal(("100%", "1"), (h.Get<Text>("FinalPercentage").text, h.Get<Text>("GemsAmount").text));
         }
+
+        [Fact]
+        public void EnemiesKillLaunchArePickedOnceAndGoBehindTheProgressPoint()
+        {
+            using var h = Play(0, (8, "0,1:1,1,1:1,0"), (10, "0,1,1:2,1,0"), (14, "0,1,1:1,1,0"), (20, "0,1,1:100,1,0"), (25, "0,1,1:102,1,0"), (30, "0,1,1:1,1,0"));
+            To(h, 12);
+            Assert.True(Ball(h).transform.position.y > 1 && Shown("FlyEffect"));
+            Assert.True(Cell(h, 1, 8).Enemy && !Cell(h, 2, 8).Tile);
+            To(h, 14);
+            Assert.False(Cell(h, 1, 8).Enemy);
+            To(h, 21);
+            Assert.True(Ball(h).Safe);
+            Assert.Equal((20, false), (Cell(h, 2, 20).Enemy.GetComponent<ParticleSystem>().emitted, Shown("Gem(Clone)")));
+            h.Do("run 5");
+            Assert.True(GlobalValues.MainValues.loose);
+            Assert.InRange(Ball(h).transform.position.z, 29.4f, 29.6f);
+            Assert.Equal("1", h.Get<Text>("GemsAmount").text);
+            Assert.True(Shown("Crown1"));
+            h.Do("click Retry", "set Ball Invencible true", "run 5");
+            Assert.True(Ball(h).transform.position.z > 33 && !GlobalValues.MainValues.loose);
+        }
+
+        /// <summary>The hazard cells of a row: columns 2 to 7, lanes -1 to 4.</summary>
+        static string Row(Harness h, int row) => string.Concat(Enumerable.Range(2, 6).Select(c => Ball(h).j[0, c, row]));
+
+        [Fact]
+        public void APlateSwitchesItsGroupsDoorsLasersAndTurretsAndABeamKills()
+        {
+            using var h = Play(0, (4, "0,1,1:65:n:af_2,1,0"), (10, "0,1,1:67:n:2_t,1,0"), (14, "0,1:66:n:2_ta/2_ta/0_ta,1,1:66:n:2_ta/2_ta/0_ta,0"),
+                (18, "0,1,1,1,1:64:n:nt_2_15"), (24, "0,1,1:65:n:at_3,1,0"), (30, "0,1,1,1,1:64:n:nf_3_15"));
+            h.Do("run 0.1");
+            Assert.Equal(("005550", "005650"), (Row(h, 10), Row(h, 14)));
+            Assert.True(Shown("DoorBeam") && Shown("LeftBeam"));
+            To(h, 5);
+            Assert.Equal(("005050", "005050", "000005"), (Row(h, 10), Row(h, 14), Row(h, 18)));
+            Assert.False(Shown("DoorBeam") || Shown("LeftBeam") || Shown("TurretBeam"));
+            Assert.Equal((1, true), (Cell(h, 2, 4).Enemy.GetComponent<AudioSource>().playCount, Shown("PlateDown")));
+            h.Do("run 5");
+            Assert.True(GlobalValues.MainValues.loose && Shown("TurretBeam"));
+            Assert.Equal("666665", Row(h, 30));
+            Assert.InRange(Ball(h).transform.position.z, 29.4f, 29.6f);
+        }
+
+        [Fact]
+        public void EnemiesTakeTheThemesDesignMirrorFaceTheViewAndAnimateByProgress()
+        {
+            using var h = Play(1, (8, "0,1:1,1,1:1,0"), (12, "0,1,1,1:2,0"));
+            h.Do("run 0.05");
+            GameObject left = Cell(h, 1, 8).Enemy, right = Cell(h, 3, 8).Enemy, launcher = Cell(h, 3, 12).Enemy;
+            bool On(GameObject enemy, string part) => enemy.transform.Find(part).gameObject.activeSelf;
+            Assert.True(On(left, "SpikeStyle1") && !On(left, "SpikeDefault") && On(launcher, "LauncherDefault"));
+            h.Do("set DesignCaller change true", "run 0.02");
+            Assert.True(On(right, "SpikeStyle2") && !On(right, "SpikeStyle1") && On(launcher, "LauncherStyle2") && !On(launcher, "LauncherDefault"));
+            Assert.Equal((1f, -1f), (left.transform.localScale.x, right.transform.localScale.x));
+            Transform eye = left.transform.Find("SpikeEye");
+            Vector3 look = h.Get<Transform>("MainCamera").position - eye.position;
+            Assert.Equal(-1, System.Math.Cos(System.Math.Atan2(look.x, look.z) - eye.eulerAngles.y * System.Math.PI / 180), 4);
+
+            var animator = launcher.GetComponent<Animator>();
+            var sound = launcher.GetComponent<AudioSource>();
+            To(h, 10);
+            // The clip runs from the progress point 6 rows before the launcher to the launcher.
+            float Clip() => (h.Get<Transform>("Progress").position.z - 6) / 6;
+            Assert.Equal((Clip(), 0), (animator.normalizedTime, sound.playCount));
+            To(h, 12.5f);
+            Assert.Equal((Clip(), 1), (animator.normalizedTime, sound.playCount));
+            Assert.Equal(0, h.Get<CameraShake>("MainCamera").strength);
+            To(h, 13.3f);
+            Assert.InRange(h.Get<CameraShake>("MainCamera").strength, 1.5f, 2);
+        }
     }
 }
