@@ -80,6 +80,7 @@ namespace Tests
                 groups.Select(g => g.groupType));
             To(h, 12);
             Assert.True(groups[0].transform.position.y < 0);
+            Assert.Equal("Cracked", groups[0].GetComponentInChildren<MeshRenderer>().sharedMaterial.name);
             To(h, 17);
             Assert.Equal((-1f, 0f), (groups[1].transform.position.x, groups[2].transform.position.x));
             Assert.False(groups[0]);
@@ -158,6 +159,58 @@ namespace Tests
             Assert.Equal(0, h.Get<CameraShake>("MainCamera").strength);
             To(h, 13.3f);
             Assert.InRange(h.Get<CameraShake>("MainCamera").strength, 1.5f, 2);
+        }
+
+        [Fact]
+        public void AMovedBlockLeavesNoGroundWhereItWasAndAFragileOneNoneOnceFallen()
+        {
+            using var h = Play(0, Enumerable.Range(24, 10).Select(z => (z, "0,0,9,0,0"))
+                .Concat(new[] { (15, "0,1,12:104,12,0"), (16, "0,0,12,12:100,0"), (17, "0,0,12,12:67:n:2_f,0") }).ToArray());
+            string Ground(int row) => string.Concat(Enumerable.Range(0, 7).Select(c => Ball(h).i[c, row]));
+            h.Do("run 0.1");
+            GameObject piece = Cell(h, 3, 16).Tile;
+            Assert.Equal(("0011100", "0001100", "000030", "000505"), (Ground(15), Ground(16), Row(h, 16), Row(h, 17)));
+            To(h, 15);
+            Assert.Equal(("0011000", "0011000", "000300", "005050", "000000"), (Ground(15), Ground(16), Row(h, 16), Row(h, 17), Row(h, 15)));
+            Assert.Same(piece, Cell(h, 2, 16).Tile);
+            To(h, 25);
+            Assert.Equal("0004000", Ground(30));
+            h.Do("run 1");
+            Assert.True(GlobalValues.MainValues.loose);
+            Assert.Equal("0000000", Ground(30));
+            Assert.InRange(Ball(h).transform.position.z, 30, 32);
+        }
+
+        [Fact]
+        public void ArgsSetEachSwitchsSideGroupStateLookAndReach()
+        {
+            using var h = Play(0, (20, "0,1,1,1,1:64:n:it_3_12.5"), (12, "1:65:n:bt_2,1,1,1:66:n:1_ta/2_fb/0_tb,1:67:n:2_f"),
+                (14, "0,1,29:0:Nan,1,0"));
+            h.Do("run 0.05");
+            var turret = Cell(h, 4, 20).Enemy.GetComponent<Turret>();
+            var plate = Cell(h, 0, 12).Enemy.GetComponent<ButtonPlate>();
+            var laser = Cell(h, 3, 12).Enemy.GetComponent<LaserBlock>();
+            Assert.Equal((true, true, -1f, false), (turret.inverse, turret.active, turret.transform.localScale.x, turret.ready));
+            Assert.Equal((true, true, 2, false, true), (plate.altVisual, plate.type, plate.groupID, plate.triggerA.activeSelf, plate.triggerB.activeSelf));
+            Assert.Equal((1, 2, 0, true, false, true), (laser.groupLeft, laser.groupRight, laser.groupFront, laser.activeLeft, laser.activeRight, laser.activeFront));
+            Assert.Equal((false, true, true, false), (laser.altLeft, laser.altRight, laser.altFront, laser.laserB.activeSelf));
+            Assert.False(Cell(h, 4, 12).Enemy.GetComponent<DoorGate>().active);
+            Assert.Equal(3, h.Get<Transform>("ExtendTile(Clone)").GetComponentsInChildren<ExtendTileObject>().Length);
+            To(h, 7.4f);
+            Assert.False(turret.ready);
+            To(h, 8.3f);
+            Assert.True(turret.ready);
+        }
+
+        [Fact]
+        public void BeamsRunToTheEdgeOrBetweenFacingTurretsStopAtAnObstacleAndJoinLasersInALane()
+        {
+            using var h = Play(0, (20, "1:64:n:it_0_30,1,1,1,1:64:n:nt_0_30"), (22, "1,1:1,1,1,1:64:n:nt_0_30"), (24, "1:64:n:nt_0_30,1,1,1,0"),
+                (26, "0,1:66:n:0_fa/0_fa/0_ta,1,1,0"), (29, "0,1:66:n:0_fa/0_fa/0_ta,1,1,0"));
+            h.Do("run 0.3");
+            Assert.Equal(("056665", "005005", "650000"), (Row(h, 20), Row(h, 22), Row(h, 24)));
+            Assert.Equal((6, 6, 0, 0), (Ball(h).j[0, 2, 24], Ball(h).j[0, 0, 24], Ball(h).j[0, 8, 20], Ball(h).j[0, 8, 22]));
+            Assert.Equal(("005000", "006000", "006000", "005000"), (Row(h, 26), Row(h, 27), Row(h, 28), Row(h, 29)));
         }
     }
 }
