@@ -239,10 +239,10 @@ namespace Host
             anim.animationName = "Launch"; anim.focalFrame = 30; anim.startAnimation = 6;
             anim.sounds = new[] { new SoundSetup { sound = Add<AudioSource>(launcher), playOnFrame = new float[] { 15 } } };
             anim.shakes = new[] { new ShakeSetup { playOnFrame = new float[] { 25 }, strength = 2, speed = 1, distanceOffset = 0.5f } };
-            var ld2 = Add<EnemyDesign>(launcher);
-            ld2.geralType = true;
-            ld2.defaultStyle = new[] { Placeholder("LauncherDefault", launcher.transform, plain) };
-            ld2.styles = new[] { Style(2, "LauncherStyle2", launcher, plain) };
+            var look = Add<EnemyDesign>(launcher);
+            look.geralType = true;
+            look.defaultStyle = new[] { Placeholder("LauncherDefault", launcher.transform, plain) };
+            look.styles = new[] { Style(2, "LauncherStyle2", launcher, plain) };
             Enemy(tg, ld, 2, 2, launcher);
             // A design applied by hand: `set DesignCaller change true`.
             Add<Caller>(Make("DesignCaller")).design = new short[] { 2 };
