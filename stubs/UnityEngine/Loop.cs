@@ -237,6 +237,13 @@ namespace UnityEngine
             }
         }
 
+        /// <summary>A coroutine that ends resumes at once the ones that yielded it, as a nested one does.</summary>
+        static void Finish(Coroutine c)
+        {
+            c.done = true;
+            foreach (Coroutine w in coroutines.Where(w => w.wait == c).ToList()) Step(w);
+        }
+
         static void Step(Coroutine c)
         {
             while (true)
@@ -252,7 +259,7 @@ namespace UnityEngine
                 if (!moved)
                 {
                     c.stack.Pop();
-                    if (c.stack.Count == 0) { c.done = true; return; }
+                    if (c.stack.Count == 0) { Finish(c); return; }
                     c.wait = null; c.waitFrame = frame - 1;
                     continue;
                 }
