@@ -147,14 +147,18 @@ namespace Host
             foreach (Component c in go.GetComponents<Component>())
             {
                 if (!(c is Behaviour b) || !b.isActiveAndEnabled) continue;
-                switch (kind)
+                try
                 {
-                    case "down": (c as IPointerDownHandler)?.OnPointerDown(data); break;
-                    case "up": (c as IPointerUpHandler)?.OnPointerUp(data); break;
-                    case "enter": (c as IPointerEnterHandler)?.OnPointerEnter(data); break;
-                    case "exit": (c as IPointerExitHandler)?.OnPointerExit(data); break;
-                    default: throw new CommandException("pointer takes down, up, enter or exit");
+                    switch (kind)
+                    {
+                        case "down": (c as IPointerDownHandler)?.OnPointerDown(data); break;
+                        case "up": (c as IPointerUpHandler)?.OnPointerUp(data); break;
+                        case "enter": (c as IPointerEnterHandler)?.OnPointerEnter(data); break;
+                        case "exit": (c as IPointerExitHandler)?.OnPointerExit(data); break;
+                        default: throw new CommandException("pointer takes down, up, enter or exit");
+                    }
                 }
+                catch (Exception e) when (!(e is CommandException)) { Debug.LogException(e); } // a handler's fault is logged, as the engine does
             }
         }
 
