@@ -9,7 +9,7 @@ namespace SimpleFileBrowser
 {
     public static class FileBrowser
     {
-        public enum PickMode { Files = 0, Folders = 1, FilesAndFolders = 2 }
+        public enum PickMode { Files }
         public class Filter
         {
             public readonly string name;
@@ -21,9 +21,9 @@ namespace SimpleFileBrowser
         public static Func<string> ReadAnswer = Console.ReadLine;
         public static bool Success { get; private set; }
         public static string[] Result { get; private set; }
-        public static Filter[] Filters { get; private set; } = new Filter[0];
+        static Filter[] filters = new Filter[0];
 
-        public static void SetFilters(bool showAllFilesFilter, params Filter[] filters) => Filters = filters;
+        public static void SetFilters(bool showAllFilesFilter, params Filter[] filters) => FileBrowser.filters = filters;
 
         public static IEnumerator WaitForLoadDialog(PickMode pickMode, bool allowMultiSelection, string initialPath, string initialFilename, string title, string loadButtonText)
         {
@@ -38,7 +38,8 @@ namespace SimpleFileBrowser
 
         static void Ask(string title, string button)
         {
-            Console.WriteLine("[" + title + "] type a path and press Enter to " + button + " (empty line cancels):");
+            string shown = string.Join(", ", Array.ConvertAll(filters, f => f.name + " " + string.Join(" ", f.extensions)));
+            Console.WriteLine("[" + title + "] type a path" + (shown == "" ? "" : " (" + shown + ")") + " and press Enter to " + button + " (empty line cancels):");
             string answer = ReadAnswer()?.Trim();
             Success = !string.IsNullOrEmpty(answer);
             Result = Success ? new[] { Path.GetFullPath(answer) } : new string[0];

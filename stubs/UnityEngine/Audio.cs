@@ -9,8 +9,8 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public enum FFTWindow { Rectangular, Triangle, Hamming, Hanning, Blackman, BlackmanHarris }
-    public enum AudioType { UNKNOWN = 0, MPEG = 13, WAV = 20 }
+    public enum FFTWindow { Hamming }
+    public enum AudioType { MPEG }
 
     public class AudioClip : Object
     {
@@ -39,26 +39,16 @@ namespace UnityEngine
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
-        public float volume = 1;
-        public bool loop;
         bool playing;
         float startTime;
-        public bool isPlaying => playing && (loop || clip == null || Time.time - startTime < clip.length);
+        public bool isPlaying => playing && (clip == null || Time.time - startTime < clip.length);
         /// <summary>How many times Play was called: what a listener would have heard.</summary>
         public int playCount;
 
         public void Play() { playing = true; startTime = Time.time; playCount++; }
         public void Stop() => playing = false;
-        public int timeSamples
-        {
-            get
-            {
-                if (!playing || clip == null || clip.samples == 0) return 0;
-                int s = (int)((Time.time - startTime) * clip.frequency);
-                return loop ? s % clip.samples : Math.Min(s, clip.samples - 1);
-            }
-            set { if (clip != null) startTime = Time.time - (float)value / clip.frequency; }
-        }
+        /// <summary>The playing position in samples; 0 when stopped or once the clip has played to its end.</summary>
+        public int timeSamples => !isPlaying || clip == null ? 0 : Math.Min((int)((Time.time - startTime) * clip.frequency), Math.Max(0, clip.samples - 1));
         internal static IEnumerable<AudioSource> Playing =>
             Loop.Objects.Where(o => o.activeInHierarchy).SelectMany(o => o.GetComponents<AudioSource>()).Where(a => a.enabled && a.isPlaying && a.clip != null);
     }
@@ -75,14 +65,11 @@ namespace UnityEngine
             {
                 var buffer = new float[n * s.clip.channels];
                 s.clip.GetData(buffer, Math.Max(0, s.timeSamples - n));
-                for (int k = 0; k < n; k++) re[k] += buffer[k * s.clip.channels + Math.Min(channel, s.clip.channels - 1)] * s.volume;
+                for (int k = 0; k < n; k++) re[k] += buffer[k * s.clip.channels + Math.Min(channel, s.clip.channels - 1)];
             }
             for (int k = 0; k < n; k++)
             {
-                double w = window == FFTWindow.Rectangular ? 1 : window == FFTWindow.Hanning
-                    ? 0.5 - 0.5 * Math.Cos(2 * Math.PI * k / (n - 1))
-                    : 0.54 - 0.46 * Math.Cos(2 * Math.PI * k / (n - 1));
-                re[k] *= w;
+                re[k] *= 0.54 - 0.46 * Math.Cos(2 * Math.PI * k / (n - 1)); // the Hamming window
             }
             Fft(re, im);
             for (int k = 0; k < samples.Length; k++) samples[k] = (float)(Math.Sqrt(re[k] * re[k] + im[k] * im[k]) / n);
@@ -121,7 +108,6 @@ namespace UnityEngine.Audio
     {
         readonly Dictionary<string, float> values = new Dictionary<string, float>();
         public bool SetFloat(string name, float value) { values[name] = value; return true; }
-        public bool GetFloat(string name, out float value) => values.TryGetValue(name, out value);
         public override string ToString() => name + string.Concat(values.Select(v => " " + v.Key + "=" + v.Value.ToString(System.Globalization.CultureInfo.InvariantCulture)));
     }
 }
@@ -153,11 +139,8 @@ namespace UnityEngine.Networking
 
     public class UnityWebRequest : IDisposable
     {
-        public enum Result { InProgress, Success, ConnectionError, ProtocolError, DataProcessingError }
         public string url;
         public DownloadHandler downloadHandler;
-        public Result result { get; private set; } = Result.InProgress;
-        public string error { get; private set; }
 
         /// <summary>Reads a file:// address; no other is reached.</summary>
         public UnityWebRequestAsyncOperation SendWebRequest()
@@ -166,12 +149,9 @@ namespace UnityEngine.Networking
             {
                 string path = new Uri(url).LocalPath;
                 if (downloadHandler is DownloadHandlerAudioClip d) d.clip = DownloadHandlerAudioClip.Decode(path);
-                result = Result.Success;
             }
             catch (Exception e)
             {
-                result = Result.DataProcessingError;
-                error = e.Message;
                 Debug.LogError("Could not load " + url + ": " + e.Message);
             }
             return new UnityWebRequestAsyncOperation();

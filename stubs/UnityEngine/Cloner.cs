@@ -49,7 +49,7 @@ namespace UnityEngine
         {
             Transform st = source.transform;
             Transform made = (Transform)Activator.CreateInstance(st.GetType(), true);
-            var copy = new GameObject(source.name, made) { tag = source.tag, layer = source.layer };
+            var copy = new GameObject(source.name, made) { tag = source.tag };
             copy.activeSelfValue = source.activeSelfValue;
             made.localPosition = st.localPosition; made.localRotation = st.localRotation; made.localScale = st.localScale;
             if (st is RectTransform rs) ((RectTransform)made).sizeDelta = rs.sizeDelta;

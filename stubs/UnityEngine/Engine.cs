@@ -9,12 +9,11 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public enum LogType { Error, Assert, Warning, Log, Exception }
+    public enum LogType { Error, Warning, Log, Exception }
 
     public static class Debug
     {
         public static void Log(object message) => Write(message, LogType.Log);
-        public static void LogWarning(object message) => Write(message, LogType.Warning);
         public static void LogError(object message) => Write(message, LogType.Error);
         public static void LogError(object message, Object context) => Write(message, LogType.Error);
         public static void LogException(Exception exception) =>
@@ -71,14 +70,14 @@ namespace UnityEngine
         public static void SetString(string key, string value) => Store(key, value.Replace("\t", " ").Replace("\n", " "));
     }
 
-    public enum ScreenOrientation { Portrait = 1, PortraitUpsideDown = 2, LandscapeLeft = 3, LandscapeRight = 4, AutoRotation = 5 }
+    public enum ScreenOrientation { Portrait = 1, LandscapeLeft = 3 }
 
     public static class Screen
     {
         /// <summary>The long and short side of the screen, in pixels; the orientation says which is the width.</summary>
-        public static int longSide = 1920, shortSide = 1080;
+        const int longSide = 1920, shortSide = 1080;
         public static ScreenOrientation orientation { get; set; } = ScreenOrientation.LandscapeLeft;
-        static bool Portrait => orientation == ScreenOrientation.Portrait || orientation == ScreenOrientation.PortraitUpsideDown;
+        static bool Portrait => orientation == ScreenOrientation.Portrait;
         public static int width => Portrait ? shortSide : longSide;
         public static int height => Portrait ? longSide : shortSide;
     }
@@ -98,8 +97,7 @@ namespace UnityEngine
             {
                 if (mainCamera == null || !mainCamera.isActiveAndEnabled)
                 {
-                    var cams = Loop.Objects.Where(o => o.activeInHierarchy).SelectMany(o => o.GetComponents<Camera>()).Where(c => c.enabled).ToList();
-                    mainCamera = cams.FirstOrDefault(c => c.CompareTag("MainCamera")) ?? cams.FirstOrDefault();
+                    mainCamera = Loop.Objects.Where(o => o.activeInHierarchy && o.tag == "MainCamera").SelectMany(o => o.GetComponents<Camera>()).FirstOrDefault(c => c.enabled);
                 }
                 return mainCamera;
             }
@@ -122,7 +120,6 @@ namespace UnityEngine
         public static Color fogColor;
     }
 
-    public class Shader : Object { }
     public class Texture : Object { }
     public class Texture2D : Texture { }
     public class RenderTexture : Texture { }
@@ -131,42 +128,22 @@ namespace UnityEngine
     public class Material : Object
     {
         readonly Dictionary<string, Color> colors = new Dictionary<string, Color>();
-        readonly Dictionary<string, float> floats = new Dictionary<string, float>();
-        public Material() { }
-        public Material(Material source)
-        {
-            name = source.name;
-            foreach (var c in source.colors) colors[c.Key] = c.Value;
-            foreach (var f in source.floats) floats[f.Key] = f.Value;
-        }
         public Color color { get => GetColor("_Color"); set => SetColor("_Color", value); }
         public void SetColor(string propertyName, Color value) => colors[propertyName] = value;
         public Color GetColor(string propertyName) => colors.TryGetValue(propertyName, out Color c) ? c : Color.white;
-        public void SetFloat(string propertyName, float value) => floats[propertyName] = value;
-        public float GetFloat(string propertyName) => floats.TryGetValue(propertyName, out float f) ? f : 0;
-        public override string ToString() => name + " " + string.Join(" ", colors.Select(c => c.Key + "=" + c.Value).Concat(floats.Select(f => f.Key + "=" + f.Value.ToString(CultureInfo.InvariantCulture))));
+        public override string ToString() => name + " " + string.Join(" ", colors.Select(c => c.Key + "=" + c.Value));
     }
 
     public class Renderer : Behaviour
     {
         public Material[] sharedMaterials = new Material[1];
-        bool instanced;
         public Material sharedMaterial
         {
             get => sharedMaterials.Length > 0 ? sharedMaterials[0] : null;
             set { if (sharedMaterials.Length == 0) sharedMaterials = new Material[1]; sharedMaterials[0] = value; }
         }
-        /// <summary>The renderer's own copy of its first material, made on first use, as the engine does.</summary>
-        public Material material
-        {
-            get
-            {
-                if (!instanced && sharedMaterial != null) { sharedMaterial = new Material(sharedMaterial) { name = sharedMaterial.name + " (Instance)" }; instanced = true; }
-                return sharedMaterial;
-            }
-            set { sharedMaterial = value; instanced = false; }
-        }
-        public Material[] materials { get => sharedMaterials; set => sharedMaterials = (Material[])value.Clone(); }
+        public Material material { set => sharedMaterial = value; }
+        public Material[] materials { set => sharedMaterials = (Material[])value.Clone(); }
     }
     public class MeshRenderer : Renderer { }
 
@@ -185,7 +162,6 @@ namespace UnityEngine
     public struct AnimatorClipInfo
     {
         public AnimationClip clip { get; internal set; }
-        public float weight { get; internal set; }
     }
 
     public class Animator : Behaviour
@@ -207,7 +183,7 @@ namespace UnityEngine
         public void SetInteger(string name, int value) => parameters[name] = value;
         public void SetFloat(string name, float value) => parameters[name] = value;
         public AnimatorClipInfo[] GetCurrentAnimatorClipInfo(int layerIndex) =>
-            clips.Where(c => c != null && c.name == currentState).Select(c => new AnimatorClipInfo { clip = c, weight = 1 }).ToArray();
+            clips.Where(c => c != null && c.name == currentState).Select(c => new AnimatorClipInfo { clip = c }).ToArray();
 
         void Update()
         {
@@ -216,7 +192,6 @@ namespace UnityEngine
         }
     }
 
-    public struct RaycastHit { }
     public struct RaycastHit2D
     {
         public static implicit operator bool(RaycastHit2D hit) => false;
@@ -225,15 +200,10 @@ namespace UnityEngine
 
 namespace UnityEngine.SceneManagement
 {
-    public struct Scene
-    {
-        public int buildIndex => Loop.ActiveScene;
-    }
     public static class SceneManager
     {
         /// <summary>Loads scene n at the end of this frame.</summary>
         public static void LoadScene(int sceneBuildIndex) => Loop.RequestScene(sceneBuildIndex);
-        public static Scene GetActiveScene() => default;
     }
 }
 

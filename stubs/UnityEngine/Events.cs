@@ -28,10 +28,6 @@ namespace UnityEngine.Events
         /// <summary>Wires a method of a scene object to the event, as the scene does.</summary>
         public void AddPersistentListener(Object target, string methodName, params object[] arguments) =>
             persistentCalls.Add(new PersistentCall { target = target, methodName = methodName, arguments = arguments });
-        public int GetPersistentEventCount() => persistentCalls.Count;
-        public Object GetPersistentTarget(int index) => persistentCalls[index].target;
-        public string GetPersistentMethodName(int index) => persistentCalls[index].methodName;
-        public void RemoveAllListeners() => runtimeCalls.Clear();
 
         protected void InvokeAll(object[] eventArgs)
         {
@@ -59,8 +55,6 @@ namespace UnityEngine.Events
     [Serializable]
     public class UnityEvent : UnityEventBase
     {
-        public void AddListener(UnityAction call) => runtimeCalls.Add(call);
-        public void RemoveListener(UnityAction call) => runtimeCalls.Remove(call);
         public void Invoke() => InvokeAll(new object[0]);
     }
 
@@ -68,26 +62,20 @@ namespace UnityEngine.Events
     public class UnityEvent<T0> : UnityEventBase
     {
         public void AddListener(UnityAction<T0> call) => runtimeCalls.Add(call);
-        public void RemoveListener(UnityAction<T0> call) => runtimeCalls.Remove(call);
         public void Invoke(T0 arg0) => InvokeAll(new object[] { arg0 });
     }
 }
 
 namespace UnityEngine.EventSystems
 {
-    public interface IEventSystemHandler { }
-    public interface IPointerDownHandler : IEventSystemHandler { void OnPointerDown(PointerEventData eventData); }
-    public interface IPointerUpHandler : IEventSystemHandler { void OnPointerUp(PointerEventData eventData); }
-    public interface IPointerEnterHandler : IEventSystemHandler { void OnPointerEnter(PointerEventData eventData); }
-    public interface IPointerExitHandler : IEventSystemHandler { void OnPointerExit(PointerEventData eventData); }
+    public interface IPointerDownHandler { void OnPointerDown(PointerEventData eventData); }
+    public interface IPointerUpHandler { void OnPointerUp(PointerEventData eventData); }
+    public interface IPointerEnterHandler { void OnPointerEnter(PointerEventData eventData); }
+    public interface IPointerExitHandler { void OnPointerExit(PointerEventData eventData); }
     public class EventSystem : Behaviour { }
-    public class BaseEventData
-    {
-        public BaseEventData(EventSystem eventSystem) { }
-    }
-    public class PointerEventData : BaseEventData
+    public class PointerEventData
     {
         public Vector2 position;
-        public PointerEventData(EventSystem eventSystem) : base(eventSystem) { }
+        public PointerEventData(EventSystem eventSystem) { }
     }
 }

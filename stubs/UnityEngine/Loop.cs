@@ -209,15 +209,11 @@ namespace UnityEngine
                 Debug.LogError("Coroutine couldn't be started because the the game object '" + owner.name + "' is inactive!");
                 return null;
             }
-            var c = new Coroutine { owner = owner, root = routine };
+            var c = new Coroutine { owner = owner };
             c.stack.Push(routine);
             coroutines.Add(c);
             Step(c);
             return c;
-        }
-        internal static void StopCoroutine(MonoBehaviour owner, IEnumerator routine)
-        {
-            foreach (Coroutine c in coroutines) if (c.owner == owner && c.root == routine) c.stopped = true;
         }
         internal static void StopAll(MonoBehaviour owner)
         {
@@ -232,7 +228,6 @@ namespace UnityEngine
                 case WaitForSeconds w: return Time.time >= c.resumeAt;
                 case Coroutine child: return child.done;
                 case AsyncOperation op: return op.isDone;
-                case CustomYieldInstruction y: return !y.keepWaiting;
                 default: return frame > c.waitFrame;
             }
         }
@@ -273,62 +268,50 @@ namespace UnityEngine
         }
     }
 
-    public class YieldInstruction { }
-    public sealed class Coroutine : YieldInstruction
+    public sealed class Coroutine
     {
         internal MonoBehaviour owner;
-        internal IEnumerator root;
         internal readonly Stack<IEnumerator> stack = new Stack<IEnumerator>();
         internal object wait;
         internal int waitFrame;
         internal float resumeAt;
         internal bool started, done, stopped;
     }
-    public sealed class WaitForSeconds : YieldInstruction
+    public sealed class WaitForSeconds
     {
         internal readonly float seconds;
         public WaitForSeconds(float seconds) { this.seconds = seconds; }
     }
-    public abstract class CustomYieldInstruction : IEnumerator
-    {
-        public abstract bool keepWaiting { get; }
-        public object Current => null;
-        public bool MoveNext() => keepWaiting;
-        public void Reset() { }
-    }
-    public class AsyncOperation : YieldInstruction
+    public class AsyncOperation
     {
         public bool isDone { get; internal set; } = true;
-        public float progress => isDone ? 1 : 0;
     }
 
     public static class Time
     {
         public static float deltaTime { get; internal set; }
         public static float time { get; internal set; }
-        public static int frameCount => Loop.frame;
     }
 
     public static class Input
     {
-        static readonly bool[] held = new bool[3], down = new bool[3], up = new bool[3];
+        static readonly bool[] held = new bool[3], down = new bool[3];
         static readonly Dictionary<string, float> axes = new Dictionary<string, float>();
         public static Vector3 mousePosition { get; set; }
 
         public static bool GetMouseButton(int button) => held[button];
         public static bool GetMouseButtonDown(int button) => down[button];
-        public static bool GetMouseButtonUp(int button) => up[button];
         public static float GetAxis(string axisName) => axes.TryGetValue(axisName, out float v) ? v : 0;
 
-        /// <summary>What the start feeds: a press or release, seen as Down/Up during the next frame.</summary>
+        /// <summary>What the start feeds: a press or release; a press is seen as Down during the next frame.</summary>
         public static void SetButton(int button, bool pressed)
         {
             if (held[button] == pressed) return;
             held[button] = pressed;
-            (pressed ? down : up)[button] = true;
+            if (pressed) down[button] = true;
         }
         public static void SetAxis(string axisName, float value) => axes[axisName] = value;
-        internal static void EndFrame() { Array.Clear(down); Array.Clear(up); }
+        internal static void EndFrame() => Array.Clear(down);
         internal static void Reset() { Array.Clear(held); EndFrame(); axes.Clear(); mousePosition = Vector3.zero; }
     }
 }

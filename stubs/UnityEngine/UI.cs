@@ -9,17 +9,15 @@ namespace UnityEngine.UI
     {
         public Color color = Color.white;
     }
-    public class MaskableGraphic : Graphic { }
-    public class Text : MaskableGraphic
+    public class Text : Graphic
     {
         public string text = "";
-        public int fontSize = 14;
     }
-    public class Image : MaskableGraphic
+    public class Image : Graphic
     {
         public Sprite sprite;
     }
-    public class RawImage : MaskableGraphic { }
+    public class RawImage : Graphic { }
 
     [Serializable]
     public struct ColorBlock
@@ -76,7 +74,6 @@ namespace UnityEngine.UI
     {
         [Serializable] public class SliderEvent : UnityEvent<float> { }
         public float minValue = 0, maxValue = 1;
-        public bool wholeNumbers;
         [SerializeField] float current;
         public SliderEvent onValueChanged = new SliderEvent();
         public float value
@@ -85,7 +82,6 @@ namespace UnityEngine.UI
             set
             {
                 float v = Mathf.Clamp(value, minValue, maxValue);
-                if (wholeNumbers) v = Mathf.Round(v);
                 if (current == v) return;
                 current = v;
                 onValueChanged.Invoke(v);
@@ -93,7 +89,6 @@ namespace UnityEngine.UI
         }
     }
 
-    public class Toggle : Selectable { public bool isOn; }
     public class Scrollbar : Selectable { }
     public class Dropdown : Selectable { }
     public class ScrollRect : Behaviour { }
