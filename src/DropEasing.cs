@@ -28,7 +28,7 @@ public struct DropEasing
 
         var u = (tm < distancing)? 0 : distancing;
 
-        var tn = tm - u;
+        var tn = Max(0, tm - u);
 
         //Distance
         var s = Abs(endPos - startPos);

@@ -103,17 +103,21 @@ namespace Tests
         }
 
         [Fact]
-        public void AWrongPasswordLeavesTheLockScreen()
+        public void AWrongPasswordLeavesTheLockScreenAndItsOwnHidesIt()
         {
             using var h = Menu();
+            var lockScreen = Session.Find("LockScreen");
             h.Do("type PasswordField wrong");
-            Assert.True(Session.Find("LockScreen").activeInHierarchy);
+            Assert.True(lockScreen.activeSelf);
+            h.Do("type PasswordField YOUR_PASSWORD_HERE");
+            Assert.False(lockScreen.activeSelf);
         }
 
         [Fact]
-        public void DropEasingRunsLinearlyThenBouncesPastTheEndEachLowerThenRests()
+        public void DropEasingRestsBeforeItsStartRunsLinearlyThenBouncesLowerEachTime()
         {
             var e = new DropEasing(0.5f, 12000, 4f, 0.25f);
+            Assert.Equal(0, e.GetAnimationEasing(0, 420, -0.2f));
             Assert.Equal(210, e.GetAnimationEasing(0, 420, 0.125f), 3);
             float first = e.GetAnimationEasing(0, 420, 0.25f + 0.07f), second = e.GetAnimationEasing(0, 420, 0.25f + 0.14f + 0.035f);
             Assert.Equal(449.4f, first, 1);
