@@ -243,7 +243,7 @@ public class LevelDecompiler : MonoBehaviour
                     };
                     if (eventRowArguments.Length == 3)
                     {
-                        string[] ld = eventRowArguments[2].Split(new string[] { "/" }, StringSplitOptions.RemoveEmptyEntries);
+                        string[] ld = eventRowArguments[2].Split(new string[] { "/" }, StringSplitOptions.None);
                         theme.levelDesign = new LevelDesign[ld.Length];
                         for(int j = 0; j < ld.Length; j++)
                         {

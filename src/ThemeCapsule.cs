@@ -11,7 +11,11 @@ public class ThemeCapsule
 
     public int Tile;
     public byte ThemeID;
-    public LevelDesign[] levelDesign = new LevelDesign[0];
+    /// <summary>
+    /// A new section holds the default design (type 0, style 0), as choosing a theme gives it: the
+    /// save always writes the designs field and the load parses each entry of it.
+    /// </summary>
+    public LevelDesign[] levelDesign = new LevelDesign[] { LevelDesign.New(0, 0) };
 
     public bool useFilter;
     public Color filterColor;

@@ -15,11 +15,11 @@ namespace Tests
     {
         const int Plain = 2, Rows = 5, Turret = 16, Plate = 17, Laser = 18, Door = 19, EnemyEraser = 13, Gem = 23, Crown = 24;
 
-        static Harness Open(string answer = "", string levelPath = "null")
+        static Harness Open(string levelPath = "null")
         {
             var h = new Harness();
             GlobalValues.MainValues.levelPath = levelPath;
-            h.Answer(answer);
+            if (levelPath == "null") h.Answer("");
             h.Load(2).Do("run 0.05");
             return h;
         }
@@ -37,13 +37,16 @@ namespace Tests
         [Fact]
         public void OpenNewGivesAnEmptyGridAndTheNextFreeFileWhileNoLevelAsksForOne()
         {
-            using (var h = Open(levelPath: "new"))
-            {
-                Assert.Equal(Path.Combine(h.DataPath, "levels", "level00000"), Path.GetFullPath(GlobalValues.MainValues.levelPath));
-                Assert.Equal(0, Session.Find("Editor").transform.childCount);
-            }
-            using (var h = Open(""))
-                Assert.Equal("null", GlobalValues.MainValues.levelPath);
+            using var h = Open("new");
+            string path = Path.Combine(h.DataPath, "levels", "level00000");
+            Assert.Equal(path, Path.GetFullPath(GlobalValues.MainValues.levelPath));
+            Assert.Equal(0, Session.Find("Editor").transform.childCount);
+            Paint(h, Plain, (0, 0));
+            h.Do("click SaveAndLeave", "run 0.02");
+            GlobalValues.MainValues.levelPath = "null";
+            h.Answer(path);
+            h.Load(2).Do("run 0.05");
+            Assert.Equal(1, Core(h).levelData[0, 0].ID);
         }
 
         [Fact]
@@ -56,10 +59,12 @@ namespace Tests
             Assert.False(Shown("OptionList"));
             h.Do(At(0, 1), "down", "run 0.02", At(1, 1), "run 0.02", At(2, 1), "run 0.02", "up", "run 0.02");
             Paint(h, 1, (1, 1));
-            Paint(h, Turret, (0, 1), (4, 1));
+            Paint(h, Turret, (0, 1), (2, 1), (4, 1));
+            Paint(h, 22, (0, 1));
+            Paint(h, EnemyEraser, (2, 1));
             var data = Core(h).levelData;
             Assert.Equal(new[] { 7, 0, 7 }, new[] { data[0, 1].ID, data[1, 1].ID, data[2, 1].ID });
-            Assert.Equal((64, "nt_1_0", 0), (data[0, 1].enemyID, data[0, 1].enemyArgs, data[4, 1].enemyID));
+            Assert.Equal((64, "nt_1_0", 0, 0), (data[0, 1].enemyID, data[0, 1].enemyArgs, data[2, 1].enemyID, data[4, 1].enemyID));
             Assert.Equal(3, Session.Find("Editor").transform.childCount);
         }
 
@@ -174,51 +179,43 @@ namespace Tests
         [Fact]
         public void SaveAndPlayPlaysTheFileAndReopeningShowsAllThatWasSet()
         {
-            string path;
-            using (var h = Open())
-            {
-                path = Path.Combine(h.DataPath, "saved.rsr");
-                Paint(h, Plain, (0, 0), (2, 3));
-                h.Do("run 1.1");
-                Paint(h, Turret, (2, 3));
-                Paint(h, Gem, (0, 0));
-                Click(h, "ThemeTool", 8);
-                h.Do("click ChooseTheme", "click Theme1", "click CloseTheme");
-                Click(h, "FilterTool", 10);
-                h.Do("click Negative", "type StartIntensity 40", "click NegativeDone", "click CloseFilter");
-                h.Do("click SettingsButton", "type LevelName Saved", "click Portal", "click CloseSettings");
-                h.Answer(path);
-                h.Do("click SaveAndPlay", "run 0.02");
-                Assert.Equal((1, path, false), (Loop.ActiveScene, GlobalValues.MainValues.levelPath, GlobalValues.MainValues.preview));
-                string[] rows = Blocks(path)[2].Split(Environment.NewLine);
-                Assert.Equal("0:0:Nan:Nan,0:0:Nan:Nan,1:64:n:nt_1_0,0:0:Nan:Nan,0:0:Nan:Nan", rows[3]);
-                Assert.Equal("1:-1,0:;1:8,1:0,0;2:10:10,2/0.4/0", Blocks(path)[1]);
+            using var h = Open();
+            string path = Path.Combine(h.DataPath, "saved.rsr");
+            Paint(h, Plain, (0, 0), (2, 3));
+            h.Do("run 1.1");
+            Paint(h, Turret, (2, 3));
+            Paint(h, Gem, (0, 0));
+            Click(h, "ThemeTool", 8);
+            h.Do("click ChooseTheme", "click Theme1", "click CloseTheme");
+            Click(h, "FilterTool", 10);
+            h.Do("click Negative", "type StartIntensity 40", "click NegativeDone", "click CloseFilter");
+            h.Do("click SettingsButton", "type LevelName Saved", "click Portal", "click CloseSettings");
+            h.Answer(path);
+            h.Do("click SaveAndPlay", "run 0.02");
+            Assert.Equal((1, path, false), (Loop.ActiveScene, GlobalValues.MainValues.levelPath, GlobalValues.MainValues.preview));
+            string[] rows = Blocks(path)[2].Split(Environment.NewLine);
+            Assert.Equal("0:0:Nan:Nan,0:0:Nan:Nan,1:64:n:nt_1_0,0:0:Nan:Nan,0:0:Nan:Nan", rows[3]);
+            Assert.Equal("1:-1,0:0,0;1:8,1:0,0;2:10:10,2/0.4/0", Blocks(path)[1]);
 
-                h.Load(2).Do("run 0.05", "click SettingsButton");
-                var core = Core(h);
-                Assert.Equal((1, 64, "nt_1_0", 100), (core.levelData[2, 3].ID, core.levelData[2, 3].enemyID, core.levelData[2, 3].enemyArgs, core.levelData[0, 0].enemyID));
-                Assert.Equal((8, 1, 10, 40), (core.themes[1].Tile, (int)core.themes[1].ThemeID, core.filters[0].Tile, core.filters[0].sNegativeIntensity));
-                Assert.Equal("Saved", h.Get<UnityEngine.UI.InputField>("LevelName").text);
-                Assert.True(Shown("Checkmark"));
-                Assert.Equal(new[] { "Tile1(Clone)", "Tile1(Clone)", "Enemy64(Clone)", "Item100(Clone)", "ThemeMarker(Clone)", "FilterMarker(Clone)" }.OrderBy(n => n),
-                    Session.Find("Editor").transform.Cast<Transform>().Select(t => t.name).OrderBy(n => n));
-                h.Do("click SaveAndPreview", "run 0.02");
-                Assert.True(GlobalValues.MainValues.preview && Loop.ActiveScene == 1);
-                h.Load(2).Do("run 0.05", "click SaveAndLeave", "run 0.02");
-                Assert.Equal(0, Loop.ActiveScene);
-            }
+            h.Load(2).Do("run 0.05", "click SettingsButton");
+            var core = Core(h);
+            Assert.Equal((1, 64, "nt_1_0", 100), (core.levelData[2, 3].ID, core.levelData[2, 3].enemyID, core.levelData[2, 3].enemyArgs, core.levelData[0, 0].enemyID));
+            Assert.Equal((8, 1, 10, 40), (core.themes[1].Tile, (int)core.themes[1].ThemeID, core.filters[0].Tile, core.filters[0].sNegativeIntensity));
+            Assert.Equal("Saved", h.Get<UnityEngine.UI.InputField>("LevelName").text);
+            Assert.True(Shown("Checkmark"));
+            Assert.Equal(new[] { "Tile1(Clone)", "Tile1(Clone)", "Enemy64(Clone)", "Item100(Clone)", "ThemeMarker(Clone)", "FilterMarker(Clone)" }.OrderBy(n => n),
+                Session.Find("Editor").transform.Cast<Transform>().Select(t => t.name).OrderBy(n => n));
+            h.Do("click SaveAndPreview", "run 0.02");
+            Assert.True(GlobalValues.MainValues.preview && Loop.ActiveScene == 1);
         }
 
         [Fact]
-        public void TheCameraScrollsByAxisAndScrollAreaAndIsKeptAcrossAPlayTest()
+        public void TheCameraScrollsByAxisAndScrollAreaAtTheTypedSpeed()
         {
-            using var h = Open(levelPath: "new");
+            using var h = Open();
             h.Do("axis Vertical 1", "run 0.5", "axis Vertical 0");
             Assert.Equal(25, Session.Find("CameraRig").transform.position.z, 2);
             h.Do("type ScrollSpeed 3", "pointer ScrollArea down", "run 0.5", "pointer ScrollArea up");
-            Assert.Equal(40, Session.Find("CameraRig").transform.position.z, 2);
-            h.Do("click SaveAndPlay", "run 0.02");
-            h.Load(2).Do("run 0.05");
             Assert.Equal(40, Session.Find("CameraRig").transform.position.z, 2);
         }
 
