@@ -1,7 +1,6 @@
 // What the editor scene holds: the camera over the grid, the editor core with its palette, the
 // level file, the theme, filter, settings and custom-object windows, and their prefabs.
 // The camera shows lane k at mouse x 760 + 100k and row r at mouse y 40 + 100 (r - camera z).
-using System;
 using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
