@@ -2,8 +2,9 @@ using UnityEngine;
 
 /// <summary>
 /// Runs the screen's filter effects. Each effect goes from its start values at triggerPos to its
-/// end values at its end, along the ball's z. Nothing renders, so the current values are kept in
-/// the public fields, one per kind as FilterCapsule numbers them.
+/// end values at its end, along the ball's z, and is off (0) before triggerPos (as after a retry).
+/// Nothing renders, so the current values are kept in the public fields, one per kind as
+/// FilterCapsule numbers them.
 /// </summary>
 public class FilterManager : MonoBehaviour
 {
@@ -53,7 +54,7 @@ public class FilterManager : MonoBehaviour
             if (starts[kind] == null) continue;
             float t = Mathf.InverseLerp(from[kind], to[kind], z);
             for (int n = 0; n < values[kind].Length; n++)
-                values[kind][n] = Mathf.Lerp(starts[kind][n], ends[kind][n], t);
+                values[kind][n] = z < from[kind] ? 0 : Mathf.Lerp(starts[kind][n], ends[kind][n], t);
         }
     }
 }

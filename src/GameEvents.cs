@@ -401,6 +401,8 @@ public class GameEvents : MonoBehaviour
                     {
                         jumpingHeight = 0;
                         isJumping = 0;
+                        // Out of a start portal's jump, the hidden ball shows again.
+                        rend.enabled = true;
                     }                
                 // The height layer is the number of whole tiles travelled since take-off. For
                 // example, jumpStart 10.3 and z 12.1 give 12-10 = 2, so the layer is 2. Past the

@@ -173,6 +173,8 @@ namespace Tests
                 Assert.InRange(Ball(h).transform.position.y, 1.9f, 2);
                 Assert.False(Ball(h).rend.enabled);
                 Assert.Contains("Portal", h.Do("show"));
+                h.Do("run 0.5");
+                Assert.True(Ball(h).rend.enabled);
             }
         }
 
@@ -206,11 +208,13 @@ namespace Tests
         }
 
         [Fact]
-        public void ThemesApplyInRowOrderWhateverTheirOrderInTheFile()
+        public void ThemesAndFiltersApplyInRowOrderWhateverTheirOrderInTheFileAndAgainOnRetry()
         {
-            using var h = Plain(Rows(60), "1:30,2:0,0;1:-1,0:0,0;1:10,1:0,0;2:10:20,4/0/1;2:5:8,4/1/0");
+            using var h = Plain(Rows(60), "1:30,2:0,0;1:-1,0:0,0;1:10,1:0,0;2:10:20,4/0.5/1;2:5:8,4/1/0");
             Assert.Contains("current = 1", h.Do("run 1.5", "inspect Level"));
-            Assert.Equal(0.25f, h.Get<FilterManager>("Level").scanLines[0], 3);
+            Assert.Equal(0.625f, h.Get<FilterManager>("Level").scanLines[0], 3);
+            Assert.Contains("current = 0", h.Do("click Retry", "run 0.1", "inspect Level"));
+            Assert.Equal(0, h.Get<FilterManager>("Level").scanLines[0]);
         }
     }
 }
