@@ -81,8 +81,6 @@ namespace Host
             ld.decriptedLoad = session.PlainFolder != null;
             if (ld.decriptedLoad) ld.arbitraryPath = session.PlainFolder;
             ld.ids = new[] { 1 };
-            ld.groundedCollisionBlock = new LevelDecompiler.CollisionSetup[0];
-            ld.collisionBackup = new LevelDecompiler.CollisionSetup[0];
             // Gems (100) and crowns (102) mark their own cell with hazard codes 3 and 4.
             ld.collisionBlock = new LevelDecompiler.CollisionSetup[0];
             Pickup(tg, ld, 100, 3, prefabs, plain, true);
