@@ -4,7 +4,6 @@
 // reader. The obstacles' tile sets, prefabs and collision blocks come from AddObstacleData.
 using System.Linq;
 using UnityEngine;
-using UnityEngine.Audio;
 using UnityEngine.UI;
 
 namespace Host
@@ -17,8 +16,8 @@ namespace Host
             // Kept from the menu when the game is reached from there; here for a start at the game,
             // made first so that the options are read before the run starts.
             var lines = Add<CommandLines>(Make("CommandLines"));
-            lines.general = new AudioMixer { name = "General" };
-            lines.music = new AudioMixer { name = "MusicMixer" };
+            lines.general = session.General;
+            lines.music = session.Music;
             GameObject catcherObject = Make("ErrorCatcher", null, typeof(RectTransform));
             var catcher = Add<ErrorCatcher>(catcherObject);
             catcher.button = (RectTransform)Make("Alert", catcherObject.transform, typeof(RectTransform)).transform;

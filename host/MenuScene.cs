@@ -1,7 +1,6 @@
 // What the menu scene holds: the level list, its dialogs, settings, the error alert and the
 // command-line reader. Its presentation pieces come from BuildMenuLook (MenuLookScene.cs).
 using UnityEngine;
-using UnityEngine.Audio;
 using UnityEngine.UI;
 
 namespace Host
@@ -13,8 +12,8 @@ namespace Host
             Transform menu = Make("Menu").transform;
 
             var lines = Add<CommandLines>(Make("CommandLines", menu));
-            lines.general = new AudioMixer { name = "General" };
-            lines.music = new AudioMixer { name = "Music" };
+            lines.general = session.General;
+            lines.music = session.Music;
 
             // The catcher is a root object: it keeps itself (and its alert) across scene loads.
             var catcher = Add<ErrorCatcher>(Make("ErrorCatcher"));
@@ -68,6 +67,7 @@ namespace Host
             name.onEndEdit.AddPersistentListener(settings, "SetName");
             settings.playerName = MenuLabel("PlayerNameText", settings.nameInput.transform, "");
             settings.sensibility = Add<Slider>(Make("Sensibility", settings.transform));
+            settings.sensibility.minValue = 1;
             settings.sensibility.maxValue = 10;
             settings.sensibility.onValueChanged.AddPersistentListener(settings, "SetSensibility");
             settings.senseIndicator = MenuLabel("SensibilityText", settings.transform, "");

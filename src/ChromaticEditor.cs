@@ -42,6 +42,7 @@ public class ChromaticEditor : MonoBehaviour
         LoadFilterSettings();
         optionA.SetActive(true);
         optionB.SetActive(false);
+        optionIndicator.text = "Start";
 
         start = true;
     }

@@ -28,6 +28,9 @@ public class DoorEditor : MonoBehaviour
         // Compares the whole string with "t".
         state = config[1].Equals("t");
 
+        activeQM.SetActive(state);
+        groupEditor.text = config[0];
+
         panel.SetActive(true);
     }
 

@@ -138,10 +138,14 @@ public class LevelDecompiler : MonoBehaviour
 
         for (int i = 0; i < dataRowList.Length; i++)
         {
-            // Rows without a comma, such as an empty trailing line, are skipped but still take up
-            // a row index.
+            // Rows without a comma, such as an empty trailing line, hold empty cells and still take
+            // up a row index.
             if (!dataRowList[i].Contains(","))
+            {
+                for (int j = 0; j < dc.GetLength(0); j++)
+                    dc[j, i] = new dataCapsule() { Args = "", enemyArgs = "" };
                 continue;
+            }
             string[] dataColumnList = dataRowList[i].Split(',');
             // Columns beyond five are ignored, so extra entries in a row cannot index past dc.
             int columnCount = Math.Min(dataColumnList.Length, dc.GetLength(0));

@@ -104,7 +104,7 @@ namespace Tests
         public void PlateLaserAndDoorEditorsWriteTheArgsTheGameReads()
         {
             using var h = Open();
-            Paint(h, Plain, (0, 1), (1, 1), (2, 1));
+            Paint(h, Plain, (0, 1), (1, 1), (2, 1), (3, 1));
             string Edit(int slot, int lane, params string[] commands)
             {
                 Paint(h, slot, (lane, 1));
@@ -115,6 +115,9 @@ namespace Tests
             Assert.Equal("bf_1", Edit(Plate, 0, "type PlateGroup 0", "click PlateType", "click PlateActive", "click PlateSave"));
             Assert.Equal("1_ta/5_fb/1_ta", Edit(Laser, 1, "click LaserRight", "type LaserGroup 5", "click LaserType", "click LaserActive", "click LaserSave"));
             Assert.Equal("3_f", Edit(Door, 2, "type DoorGroup 3", "click DoorActive", "click DoorSave"));
+            Edit(Door, 3);
+            Assert.Contains("DoorGroup [InputField: 1]", h.Do("show"));
+            Assert.True(Shown("Active"));
         }
 
         [Fact]
@@ -145,7 +148,8 @@ namespace Tests
             var f = Core(h).filters.Single();
             Assert.Equal((10, 75, 13, -20, 250, 100, 33), (f.Tile, f.sChromaticAberrationXOffset, f.sChromaticAberrationYOffset, f.eChromaticAberrationXOffset, f.endChromatic, f.sNegativeIntensity, f.eNegativeIntensity));
             Click(h, "FilterTool", 10);
-            h.Do("click Chromatic", "click ChromaticRemove", "click Negative", "click NegativeRemove", "run 0.02");
+            Assert.Contains("ChromaticSide [Text: Start]", h.Do("click Chromatic", "show"));
+            h.Do("click ChromaticRemove", "click Negative", "click NegativeRemove", "run 0.02");
             Assert.Empty(Core(h).filters);
             Click(h, "FilterTool", 12);
             h.Do("click CloseFilter", "run 0.02");

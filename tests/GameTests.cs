@@ -26,7 +26,7 @@ namespace Tests
             Directory.CreateDirectory(dir);
             File.WriteAllText(dir + "/Header.txt", header ?? Header(rows.Length));
             File.WriteAllText(dir + "/Events.txt", events);
-            File.WriteAllText(dir + "/Data.txt", string.Join("\n", rows));
+            File.WriteAllText(dir + "/Data.txt", string.Join("\n", rows) + "\n");
             h.Session.PlainFolder = dir;
             before?.Invoke();
             return h.Load(1);
@@ -80,6 +80,7 @@ namespace Tests
                 h.Do("run 14");
                 Assert.Equal("100%", h.Get<Text>("FinalPercentage").text);
                 Assert.Equal("1", h.Get<Text>("GemsAmount").text);
+                Assert.Equal("", h.Get<Text>("AlertText").text);
                 Assert.Contains("Crown1", h.Do("show"));
             }
         }

@@ -53,7 +53,10 @@ namespace Tests
             SaveLevel("Alpha");
             Menu(h).Do("click Row(Clone)");
             Assert.Contains("DialogLevelName [Text: Alpha]", h.Do("show"));
-            h.Do("click Play", "run 0.1");
+            var mixer = h.Get<CommandLines>("CommandLines").general;
+            h.Do("click Play", "run 0.02");
+            Assert.Same(mixer, h.Get<CommandLines>("CommandLines").general);
+            h.Do("run 0.1");
             Assert.Equal(1, Loop.ActiveScene);
             Assert.Equal(Path.Combine(Levels(h), "level00000"), Path.GetFullPath(GlobalValues.MainValues.levelPath));
         }
@@ -152,12 +155,12 @@ namespace Tests
         }
 
         [Fact]
-        public void ASensibilityUnderOneIsRaisedToOneAtStart()
+        public void TheSensibilityStartsAtOneAndGoesNoLower()
         {
             using var h = new Harness();
-            Menu(h).Do("slide Sensibility 0.5");
-            Session.Reset();
             Assert.Contains("[Text: Sensibility: 1]", Menu(h).Do("show"));
+            h.Do("slide Sensibility 0");
+            Assert.Equal(1, PlayerPrefs.GetFloat("Sensibility"));
         }
 
         class Thrower : MonoBehaviour
