@@ -19,6 +19,9 @@ namespace Host
         readonly Func<string> readLine;
         /// <summary>--plain DIR: the game scene loads the three plain text files in DIR.</summary>
         public string PlainFolder;
+        /// <summary>The mixers, assets that every scene shares: made once, given to each scene's CommandLines.</summary>
+        public readonly UnityEngine.Audio.AudioMixer General = new UnityEngine.Audio.AudioMixer { name = "General" };
+        public readonly UnityEngine.Audio.AudioMixer Music = new UnityEngine.Audio.AudioMixer { name = "Music" };
 
         public Session(TextWriter output, Func<string> readLine)
         {
@@ -131,7 +134,7 @@ namespace Host
         static void Click(GameObject go)
         {
             Button b = Need<Button>(go);
-            if (b.interactable && b.isActiveAndEnabled) b.onClick.Invoke();
+            if (b.isActiveAndEnabled) b.onClick.Invoke();
         }
         static void Type(GameObject go, string text)
         {
@@ -143,7 +146,7 @@ namespace Host
 
         static void Pointer(GameObject go, string kind)
         {
-            var data = new PointerEventData(null) { position = new Vector2(Input.mousePosition.x, Input.mousePosition.y) };
+            var data = new PointerEventData(null);
             foreach (Component c in go.GetComponents<Component>())
             {
                 if (!(c is Behaviour b) || !b.isActiveAndEnabled) continue;

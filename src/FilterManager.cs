@@ -43,7 +43,10 @@ public class FilterManager : MonoBehaviour
         Update();
     }
 
-    static float Number(string text) => float.Parse(text, GlobalValues.MainValues.GetCI());
+    static float Number(string text)
+    {
+        return float.Parse(text, GlobalValues.MainValues.GetCI());
+    }
 
     void Update()
     {

@@ -20,6 +20,17 @@ public class ManagerDynamicGroups : MonoBehaviour
     public int autoX, autoY;
     public MoverVisual moverActivator;
 
+    /// <summary>A cell the block held: [layer,] column and row, with its ground or hazard code or its visuals.</summary>
+    [Serializable]
+    class Cell
+    {
+        public int layer;
+        public int column;
+        public int row;
+        public byte code;
+        public TileGenerator.Storage visual;
+    }
+
     const float slideSpeed = 4f; // tiles a second
     Vector3 start, target;
     int movedX, movedZ;
@@ -64,7 +75,7 @@ public class ManagerDynamicGroups : MonoBehaviour
 
     IEnumerator Fall(GameEvents gameEvents)
     {
-        foreach (var (piece, _, _) in Pieces())
+        foreach (Transform piece in transform)
         {
             piece.GetComponent<MeshRenderer>().material = activeMaterial;
             foreach (DynamicMove rider in piece.GetComponentsInChildren<DynamicMove>()) rider.Trigger(true, 0, 0);
@@ -78,7 +89,7 @@ public class ManagerDynamicGroups : MonoBehaviour
             transform.position = target;
             yield return null;
         }
-        Lift(gameEvents);
+        Lift(gameEvents, new List<Cell>(), new List<Cell>(), new List<Cell>());
         Destroy(gameObject);
     }
 
@@ -89,70 +100,64 @@ public class ManagerDynamicGroups : MonoBehaviour
     void Shift(GameEvents gameEvents, int dx, int dz)
     {
         // Riders first: they clear their own cells while these are still where they were.
-        foreach (var (piece, _, _) in Pieces())
+        foreach (Transform piece in transform)
         {
             foreach (DynamicMove rider in piece.GetComponentsInChildren<DynamicMove>()) rider.Trigger(false, dx, dz);
             foreach (DoorGate door in piece.GetComponentsInChildren<DoorGate>()) door.DynamicUpdate(false, dx, dz);
         }
-        var (ground, hazards, visuals) = Lift(gameEvents);
+        List<Cell> ground = new List<Cell>(), hazards = new List<Cell>(), visuals = new List<Cell>();
+        Lift(gameEvents, ground, hazards, visuals);
         movedX += dx;
         movedZ += dz;
         target += new Vector3(dx, 0, dz);
-        foreach (var (c, r, v) in ground)
-            if (In(gameEvents.i, 0, c + dx, r + dz)) gameEvents.i[c + dx, r + dz] = v;
-        foreach (var (h, c, r, v) in hazards)
-            if (In(gameEvents.j, 1, c + dx, r + dz)) gameEvents.j[h, c + dx, r + dz] = v;
-        foreach (var (c, r, s) in visuals)
-            if (In(tileGenerator.levelVisuals, 0, c + dx, r + dz)) tileGenerator.levelVisuals[c + dx, r + dz] = s;
+        foreach (Cell g in ground)
+            if (In(gameEvents.i, 0, g.column + dx, g.row + dz)) gameEvents.i[g.column + dx, g.row + dz] = g.code;
+        foreach (Cell h in hazards)
+            if (In(gameEvents.j, 1, h.column + dx, h.row + dz)) gameEvents.j[h.layer, h.column + dx, h.row + dz] = h.code;
+        foreach (Cell v in visuals)
+            if (In(tileGenerator.levelVisuals, 0, v.column + dx, v.row + dz)) tileGenerator.levelVisuals[v.column + dx, v.row + dz] = v.visual;
     }
 
-    /// <summary>Empties the block's cells and returns what they held.</summary>
-    (List<(int, int, byte)>, List<(int, int, int, byte)>, List<(int, int, TileGenerator.Storage)>) Lift(GameEvents gameEvents)
+    /// <summary>Empties the block's cells and adds what they held to ground, hazards and visuals.</summary>
+    void Lift(GameEvents gameEvents, List<Cell> ground, List<Cell> hazards, List<Cell> visuals)
     {
-        var ground = new List<(int, int, byte)>();
-        var hazards = new List<(int, int, int, byte)>();
-        var visuals = new List<(int, int, TileGenerator.Storage)>();
-        foreach (var (_, lane, row) in Pieces())
+        foreach (Transform piece in transform)
         {
+            // The lane and row the piece was built on.
+            int lane = Mathf.RoundToInt(start.x + piece.localPosition.x) + 2, row = Mathf.RoundToInt(start.z + piece.localPosition.z);
             int c = lane + movedX + 1, r = row + movedZ;
             if (In(gameEvents.i, 0, c, r))
             {
-                ground.Add((c, r, gameEvents.i[c, r]));
+                ground.Add(new Cell() { column = c, row = r, code = gameEvents.i[c, r] });
                 gameEvents.i[c, r] = 0;
             }
             if (In(tileGenerator.levelVisuals, 0, c, r))
             {
-                visuals.Add((c, r, tileGenerator.levelVisuals[c, r]));
+                visuals.Add(new Cell() { column = c, row = r, visual = tileGenerator.levelVisuals[c, r] });
                 tileGenerator.levelVisuals[c, r] = new TileGenerator.Storage();
             }
-            foreach (var (h, hc, hr) in Hazards(lane, row))
-                if (In(gameEvents.j, 1, hc, hr))
+            foreach (Cell h in Hazards(lane, row))
+                if (In(gameEvents.j, 1, h.column, h.row))
                 {
-                    hazards.Add((h, hc, hr, gameEvents.j[h, hc, hr]));
-                    gameEvents.j[h, hc, hr] = 0;
+                    h.code = gameEvents.j[h.layer, h.column, h.row];
+                    hazards.Add(h);
+                    gameEvents.j[h.layer, h.column, h.row] = 0;
                 }
         }
-        return (ground, hazards, visuals);
-    }
-
-    /// <summary>Each piece with the lane and row it was built on.</summary>
-    List<(Transform, int, int)> Pieces()
-    {
-        var pieces = new List<(Transform, int, int)>();
-        foreach (Transform piece in transform)
-            pieces.Add((piece, Mathf.RoundToInt(start.x + piece.localPosition.x) + 2, Mathf.RoundToInt(start.z + piece.localPosition.z)));
-        return pieces;
     }
 
     /// <summary>The hazard cells [layer, column, row] that the enemy built on (lane, row) covers now, from its collision block.</summary>
-    IEnumerable<(int, int, int)> Hazards(int lane, int row)
+    IEnumerable<Cell> Hazards(int lane, int row)
     {
         int id = tileGenerator.levelMemory[lane, row].enemyID;
         if (id < 1 || id > tileGenerator.objs.Length || tileGenerator.objs[id - 1].collisionID < 1) yield break;
         foreach (LevelDecompiler.CollisionBlock b in levelDecompiler.collisionBlock[tileGenerator.objs[id - 1].collisionID - 1].block)
-            yield return (b.yLayer, b.x + lane + movedX + 3, b.z + row + movedZ);
+            yield return new Cell() { layer = b.yLayer, column = b.x + lane + movedX + 3, row = b.z + row + movedZ };
     }
 
     /// <summary>Whether [c, r] lies inside array's dimensions d and d + 1.</summary>
-    static bool In(Array array, int d, int c, int r) => c >= 0 && r >= 0 && c < array.GetLength(d) && r < array.GetLength(d + 1);
+    static bool In(Array array, int d, int c, int r)
+    {
+        return c >= 0 && r >= 0 && c < array.GetLength(d) && r < array.GetLength(d + 1);
+    }
 }

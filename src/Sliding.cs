@@ -27,5 +27,8 @@ public class Sliding : MonoBehaviour
     }
 
     /// <summary>Where value lies from a (0) to b (1), not clamped: beyond b it goes on past 1.</summary>
-    public static float UnclampedInverseLerp(float a, float b, float value) => (value - a) / (b - a);
+    public static float UnclampedInverseLerp(float a, float b, float value)
+    {
+        return (value - a) / (b - a);
+    }
 }

@@ -14,7 +14,6 @@ namespace UnityEngine
     public static class Debug
     {
         public static void Log(object message) => Write(message, LogType.Log);
-        public static void LogWarning(object message) => Write(message, LogType.Warning);
         public static void LogError(object message) => Write(message, LogType.Error);
         public static void LogError(object message, Object context) => Write(message, LogType.Error);
         public static void LogException(Exception exception) =>
@@ -208,5 +207,5 @@ namespace UnityEngine.SceneManagement
     }
 }
 
-namespace UnityEngine.Rendering { public enum ShadowCastingMode { Off, On, TwoSided, ShadowsOnly } }
-namespace UnityEngine.Playables { public enum PlayState { Paused, Playing } }
+namespace UnityEngine.Rendering { public enum ShadowCastingMode { } }
+namespace UnityEngine.Playables { public enum PlayState { } }

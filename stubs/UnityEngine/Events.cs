@@ -7,7 +7,6 @@ using System.Reflection;
 
 namespace UnityEngine.Events
 {
-    public delegate void UnityAction();
     public delegate void UnityAction<T0>(T0 arg0);
 
     [Serializable]
@@ -75,7 +74,6 @@ namespace UnityEngine.EventSystems
     public class EventSystem : Behaviour { }
     public class PointerEventData
     {
-        public Vector2 position;
         public PointerEventData(EventSystem eventSystem) { }
     }
 }

@@ -284,7 +284,7 @@ namespace UnityEngine
     }
     public class AsyncOperation
     {
-        public bool isDone { get; internal set; } = true;
+        internal bool isDone = true;
     }
 
     public static class Time

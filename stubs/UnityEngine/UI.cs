@@ -22,23 +22,11 @@ namespace UnityEngine.UI
     [Serializable]
     public struct ColorBlock
     {
-        public Color normalColor, highlightedColor, pressedColor, selectedColor, disabledColor;
-        public float colorMultiplier, fadeDuration;
-        public static ColorBlock defaultColorBlock => new ColorBlock
-        {
-            normalColor = new Color(1, 1, 1, 1),
-            highlightedColor = new Color(0.96f, 0.96f, 0.96f, 1),
-            pressedColor = new Color(0.78f, 0.78f, 0.78f, 1),
-            selectedColor = new Color(0.96f, 0.96f, 0.96f, 1),
-            disabledColor = new Color(0.78f, 0.78f, 0.78f, 0.5f),
-            colorMultiplier = 1,
-            fadeDuration = 0.1f,
-        };
+        public static ColorBlock defaultColorBlock => new ColorBlock();
     }
 
     public class Selectable : Behaviour
     {
-        public bool interactable = true;
         public ColorBlock colors = ColorBlock.defaultColorBlock;
     }
 
@@ -56,7 +44,6 @@ namespace UnityEngine.UI
         public SubmitEvent onEndEdit = new SubmitEvent();
         public OnChangeEvent onValueChanged = new OnChangeEvent();
         public OnChangeEvent onValueChange => onValueChanged;
-        public Graphic placeholder;
         public string text
         {
             get => textValue;
