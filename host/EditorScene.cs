@@ -23,9 +23,10 @@ namespace Host
             new[] { "66:1_ta/1_ta/1_ta" }, new[] { "67:1_t" }, new[] { "104", "105", "106", "107" }, new[] { "108", "109", "110", "111" } };
         static readonly string[][] itemIds = { new[] { "100" }, new[] { "102" } };
 
-        static void BuildEditor(Session session)
+        static void BuildEditor()
         {
             Transform prefabs = Prefabs();
+            var plain = new Material { name = "Plain" };
             var rig = Make("CameraRig");
             var cam = Add<Camera>(Make("EditorCamera", rig.transform));
             cam.orthographic = true; cam.orthographicSize = 5.4f; cam.tag = "MainCamera";
@@ -35,11 +36,10 @@ namespace Host
             var core = Add<Editor1>(Make("Editor"));
             var ld = Add<LevelDecompiler>(Make("LevelDecompiler"));
             ld.editor = true; ld.core1 = core; ld.ids = new int[0];
-            ld.collisionBlock = ld.groundedCollisionBlock = ld.collisionBackup = new LevelDecompiler.CollisionSetup[0];
             cm.editor = core; cm.tm = AddThemes(Make("ThemeManager"), new Material { name = "Tiles" });
             core.ld = ld; core.themes = new[] { new ThemeCapsule() };
-            core.themeIndicator = Marker("ThemeMarker", prefabs); core.filterIndicator = Marker("FilterMarker", prefabs);
-            core.startPosIndicator = Marker("StartMarker", prefabs).gameObject;
+            core.themeIndicator = Placeholder("ThemeMarker", prefabs, plain).transform; core.filterIndicator = Placeholder("FilterMarker", prefabs, plain).transform;
+            core.startPosIndicator = Placeholder("StartMarker", prefabs, plain);
 
             var canvas = Make("Canvas", null, typeof(RectTransform)).transform;
             foreach (var (n, t) in new[] { ("ThemeTool", 1), ("StartTool", 2), ("FilterTool", 3) }) Btn(n, canvas, core, "Select", t);
@@ -54,7 +54,7 @@ namespace Host
             // Palette and the list of a button's options.
             var menu = core.slots = Add<EditorSelectionMenu>(Make("Palette", canvas, typeof(RectTransform)));
             menu.editorCore = core;
-            menu.groundOptions = Options(groundIds, "Tile", prefabs); menu.enemyOptions = Options(enemyIds, "Enemy", prefabs); menu.itemOptions = Options(itemIds, "Item", prefabs);
+            menu.groundOptions = Options(groundIds, "Tile", prefabs, plain); menu.enemyOptions = Options(enemyIds, "Enemy", prefabs, plain); menu.itemOptions = Options(itemIds, "Item", prefabs, plain);
             menu.groundSetup = Setup("GroundBlock", menu.transform); menu.enemySetup = Setup("EnemyBlock", menu.transform); menu.itemSetup = Setup("ItemBlock", menu.transform);
             menu.buttonTemplate = Holder("Slot", prefabs, menu, null).transform;
             var pick = menu.multiSelection = Add<InternalSelection>(Make("OptionList", canvas, typeof(RectTransform)));
@@ -65,7 +65,7 @@ namespace Host
             // Level settings.
             var settings = core.settings = Add<LevelSettingsManager>(Make("Settings"));
             settings.editor = core;
-            var sw = (settings.mainWindow = Window("SettingsWindow", canvas)).transform;
+            var sw = (settings.mainWindow = Placeholder("SettingsWindow", canvas, plain, false)).transform;
             Btn("SettingsButton", canvas, settings, "ShowWindow", true).onClick.AddPersistentListener(core, "Interactable", false);
             Btn("CloseSettings", sw, settings, "ShowWindow", false).onClick.AddPersistentListener(core, "Interactable", true);
             settings.levelName = Field("LevelName", sw, settings, "SetName");
@@ -81,12 +81,12 @@ namespace Host
             // Themes: the section window, its theme list and the design options.
             var ets = settings.ets = core.themeEditor = Add<EditorThemeSettings>(Make("ThemeSettings"));
             ets.editorCore = core;
-            var tw = (ets.effectWindow = Window("ThemeWindow", canvas)).transform;
+            var tw = (ets.effectWindow = Placeholder("ThemeWindow", canvas, plain, false)).transform;
             ets.themeIndicator = Add<Image>(Make("ThemeIndicator", tw));
             ets.deleteButton = Btn("DeleteTheme", tw, ets, "Delete").gameObject;
             Btn("CloseTheme", tw, ets, "Close");
             Btn("ChooseTheme", tw, ets, "SetTheme");
-            ets.themeWindow = Window("ThemeList", tw);
+            ets.themeWindow = Placeholder("ThemeList", tw, plain, false);
             ets.themes = new EditorThemeSettings.ThemeOptions[ThemeLooks().Length];
             for (int i = 0; i < ets.themes.Length; i++)
             {
@@ -105,15 +105,15 @@ namespace Host
             Add<Button>(designButton).onClick.AddPersistentListener(dsb, "Select");
             lde.buttonReference = designButton;
 
-            BuildFilterWindows(core, canvas);
-            BuildObjectEditors(core, canvas);
+            BuildFilterWindows(core, canvas, plain);
+            BuildObjectEditors(core, canvas, plain);
         }
 
-        static void BuildFilterWindows(Editor1 core, Transform canvas)
+        static void BuildFilterWindows(Editor1 core, Transform canvas, Material plain)
         {
             var fs = core.filterEditor = Add<EditorFilterSettings>(Make("FilterSettings"));
             fs.editorCore = core;
-            var fw = (fs.effectWindow = Window("FilterWindow", canvas)).transform;
+            var fw = (fs.effectWindow = Placeholder("FilterWindow", canvas, plain, false)).transform;
             fs.deleteButton = Btn("DeleteFilter", fw, fs, "Delete").gameObject;
             Btn("CloseFilter", fw, fs, "Close");
             fs.grayScaleIndicator = Add<Image>(Make("GrayScaleOn", fw)); fs.chromaticIndicator = Add<Image>(Make("ChromaticOn", fw));
@@ -122,7 +122,7 @@ namespace Host
 
             var ce = Add<ChromaticEditor>(Make("ChromaticEditor"));
             ce.filterEditor = fs; ce.chromaticIndicator = fs.chromaticIndicator;
-            var cw = ce.editorWindow = Window("ChromaticWindow", canvas);
+            var cw = ce.editorWindow = Placeholder("ChromaticWindow", canvas, plain, false);
             Btn("Chromatic", fw, cw, "SetActive", true).onClick.AddPersistentListener(ce, "Edit");
             ce.optionA = Make("ChromaticStart", cw.transform); ce.optionB = Make("ChromaticEnd", cw.transform);
             ce.optionIndicator = Add<Text>(Make("ChromaticSide", cw.transform));
@@ -140,7 +140,7 @@ namespace Host
 
             var ne = Add<NegativeEditor>(Make("NegativeEditor"));
             ne.filterEditor = fs; ne.negativeIndicator = fs.negativeIndicator;
-            var nw = ne.editorWindow = Window("NegativeWindow", canvas);
+            var nw = ne.editorWindow = Placeholder("NegativeWindow", canvas, plain, false);
             Btn("Negative", fw, nw, "SetActive", true).onClick.AddPersistentListener(ne, "Edit");
             ne.optionA = Make("NegativeStart", nw.transform); ne.optionB = Make("NegativeEnd", nw.transform);
             ne.optionIndicator = Add<Text>(Make("NegativeSide", nw.transform));
@@ -153,27 +153,27 @@ namespace Host
             Btn("NegativeDone", nw.transform, nw, "SetActive", false);
         }
 
-        static void BuildObjectEditors(Editor1 core, Transform canvas)
+        static void BuildObjectEditors(Editor1 core, Transform canvas, Material plain)
         {
             var om = core.objManager = Add<CustomObjManager>(Make("CustomObjects"));
             var te = om.turretEditor = Add<TurretEditor>(om.gameObject);
-            var p = (te.panel = Window("TurretPanel", canvas)).transform;
+            var p = (te.panel = Placeholder("TurretPanel", canvas, plain, false)).transform;
             te.inverseQM = Make("Inverse", Btn("TurretInverse", p, te, "ToogleInverseState").transform);
             te.activeQM = Make("Active", Btn("TurretActive", p, te, "ToogleActiveState").transform);
             te.groupEditor = Field("TurretGroup", p, te, "SetGroup"); te.offsetEditor = Field("TurretRange", p, te, "SetTriggerRange");
             Btn("TurretSave", p, te, "SaveData");
 
             var be = om.buttonEditor = Add<ButtonPlateEditor>(om.gameObject);
-            p = (be.panel = Window("PlatePanel", canvas)).transform;
+            p = (be.panel = Placeholder("PlatePanel", canvas, plain, false)).transform;
             be.typeQM = Make("Alt", Btn("PlateType", p, be, "ToogleType").transform);
             be.activeQM = Make("Active", Btn("PlateActive", p, be, "ToogleActive").transform);
             be.groupEditor = Field("PlateGroup", p, be, "SetGroup");
             Btn("PlateSave", p, be, "SaveData");
 
             var le = om.laserEditor = Add<LaserBlockEditor>(om.gameObject);
-            p = (le.panel = Window("LaserPanel", canvas)).transform;
+            p = (le.panel = Placeholder("LaserPanel", canvas, plain, false)).transform;
             foreach (var (n, d) in new[] { ("LaserLeft", 0), ("LaserRight", 1), ("LaserFront", 2) }) Btn(n, p, le, "EditDirection", d);
-            var g = (le.groupPanel = Window("LaserChannel", p)).transform;
+            var g = (le.groupPanel = Placeholder("LaserChannel", p, plain, false)).transform;
             le.label = Add<Text>(Make("Channel", g));
             le.typeQM = Make("Alt", Btn("LaserType", g, le, "ToogleType").transform);
             le.activeQM = Make("Active", Btn("LaserActive", g, le, "ToogleActive").transform);
@@ -181,13 +181,13 @@ namespace Host
             Btn("LaserSave", p, le, "SaveData");
 
             var de = om.doorEditor = Add<DoorEditor>(om.gameObject);
-            p = (de.panel = Window("DoorPanel", canvas)).transform;
+            p = (de.panel = Placeholder("DoorPanel", canvas, plain, false)).transform;
             de.activeQM = Make("Active", Btn("DoorActive", p, de, "ToogleActive").transform);
             de.groupEditor = Field("DoorGroup", p, de, "SetGroup");
             Btn("DoorSave", p, de, "SaveData");
         }
 
-        static EditorSelectionMenu.ButtonCapsule Options(string[][] ids, string kind, Transform prefabs) => new EditorSelectionMenu.ButtonCapsule
+        static EditorSelectionMenu.ButtonCapsule Options(string[][] ids, string kind, Transform prefabs, Material plain) => new EditorSelectionMenu.ButtonCapsule
         {
             capsules = ids.Select(button => new EditorSelectionMenu.ButtonCapsule.Capsules
             {
@@ -195,7 +195,7 @@ namespace Host
                 {
                     string[] part = option.Split(':');
                     return new Sel { ID = int.Parse(part[0]), args = part.Length > 1 ? part[1] : "n", mod = new Modifiers(),
-                        icon = new Sprite { name = kind + "Icon" + option }, visual = Marker(kind + part[0], prefabs) };
+                        icon = new Sprite { name = kind + "Icon" + option }, visual = Placeholder(kind + part[0], prefabs, plain).transform };
                 }).ToArray()
             }).ToArray()
         };
@@ -214,28 +214,6 @@ namespace Host
             h.optionalImage = Add<Image>(Make("Icon", go.transform, typeof(RectTransform)));
             h.button.onClick.AddPersistentListener(h, "Trigger");
             return h;
-        }
-
-        /// <summary>A placeholder: an object with a MeshRenderer and a plain Material.</summary>
-        static Transform Marker(string name, Transform parent)
-        {
-            var r = Add<MeshRenderer>(Make(name, parent));
-            r.sharedMaterial = new Material { name = name };
-            return r.transform;
-        }
-
-        static GameObject Window(string name, Transform parent)
-        {
-            var w = Make(name, parent, typeof(RectTransform));
-            w.SetActive(false);
-            return w;
-        }
-
-        static Button Btn(string name, Transform parent, UnityEngine.Object target, string method, params object[] args)
-        {
-            var b = Add<Button>(Make(name, parent, typeof(RectTransform)));
-            b.onClick.AddPersistentListener(target, method, args);
-            return b;
         }
 
         static InputField Field(string name, Transform parent, UnityEngine.Object target, string method)

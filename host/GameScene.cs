@@ -13,15 +13,9 @@ namespace Host
         static void BuildGame(Session session)
         {
             Transform prefabs = Prefabs();
-            // Kept from the menu when the game is reached from there; here for a start at the game,
-            // made first so that the options are read before the run starts.
-            var lines = Add<CommandLines>(Make("CommandLines"));
-            lines.general = session.General;
-            lines.music = session.Music;
-            GameObject catcherObject = Make("ErrorCatcher", null, typeof(RectTransform));
-            var catcher = Add<ErrorCatcher>(catcherObject);
-            catcher.button = (RectTransform)Make("Alert", catcherObject.transform, typeof(RectTransform)).transform;
-            catcher.textOutput = Label("AlertText", catcher.button);
+            // Made first, so that the options are read before the run starts (from the menu, its
+            // reader has read them and this one goes; the menu's alert stays and this one goes).
+            CommandLinesAndAlert(session, null);
 
             var plain = new Material { name = "Plain" };
             var tileMaterial = new Material { name = "Tiles" };
@@ -158,7 +152,7 @@ namespace Host
             GameObject pad = Placeholder("JumpPad", prefabs, plain);
             var jump = Add<JumpPad>(pad);
             jump.idle = Placeholder("PadIdle", pad.transform, plain);
-            jump.fired = Part("PadFired", pad.transform, plain, false);
+            jump.fired = Placeholder("PadFired", pad.transform, plain, false);
             GameObject fragile = Placeholder("FragileTile", prefabs, tg.materials[1]);
             var ft = Add<FragileTile>(fragile);
             ft.activeMaterial = tg.activeMaterial; ft.render = fragile.GetComponent<MeshRenderer>(); ft.sound = Add<AudioSource>(fragile);
@@ -169,27 +163,27 @@ namespace Host
 
             var marker = Add<MoverVisual>(Make("Marker", prefabs));
             marker.part1 = Placeholder("MarkerIdle", marker.transform, plain);
-            marker.part2 = Part("MarkerMoving", marker.transform, plain, false);
+            marker.part2 = Placeholder("MarkerMoving", marker.transform, plain, false);
             marker.sound = Add<AudioSource>(marker.gameObject);
             for (int id = 104; id <= 107; id++) Enemy(tg, ld, id, (byte)(id - 96), null);
 
             var turret = Add<Turret>(Make("Turret", prefabs));
             turret.turretHead = Placeholder("TurretHead", turret.transform, plain).transform;
-            turret.laser = Part("TurretBeam", turret.transform, plain, false).transform;
+            turret.laser = Placeholder("TurretBeam", turret.transform, plain, false).transform;
             turret.sound = Add<AudioSource>(turret.gameObject);
             var tm = Add<DynamicMove>(turret.gameObject);
             tm.type = 1; tm.turret = turret;
 
             var plate = Add<ButtonPlate>(Make("ButtonPlate", prefabs));
             plate.triggerA = Placeholder("PlateUp", plate.transform, plain);
-            plate.triggerB = Part("PlateUpAlt", plate.transform, plain, false);
-            plate.triggeredA = Part("PlateDown", plate.transform, plain, false);
-            plate.triggeredB = Part("PlateDownAlt", plate.transform, plain, false);
+            plate.triggerB = Placeholder("PlateUpAlt", plate.transform, plain, false);
+            plate.triggeredA = Placeholder("PlateDown", plate.transform, plain, false);
+            plate.triggeredB = Placeholder("PlateDownAlt", plate.transform, plain, false);
             plate.sound = Add<AudioSource>(plate.gameObject);
             Enemy(tg, ld, 65, 12, null);
 
             var laser = Add<LaserBlock>(Make("LaserBlock", prefabs));
-            GameObject Side(string name, bool on) => Part(name, laser.transform, plain, on);
+            GameObject Side(string name, bool on) => Placeholder(name, laser.transform, plain, on);
             laser.laserA = Side("LeftEmitter", true); laser.laserB = Side("RightEmitter", true); laser.laserC = Side("FrontEmitter", true);
             laser.laserD = Side("LeftEmitterAlt", false); laser.laserE = Side("RightEmitterAlt", false); laser.laserF = Side("FrontEmitterAlt", false);
             laser.laserLeft = Side("LeftBeam", false); laser.laserRight = Side("RightBeam", false); laser.laserFront = Side("FrontBeam", false);
@@ -197,7 +191,7 @@ namespace Host
             lm.type = 0; lm.laser = laser;
 
             var door = Add<DoorGate>(Placeholder("Door", prefabs, plain));
-            door.LaserIndicator = Part("DoorBeam", door.transform, plain, false);
+            door.LaserIndicator = Placeholder("DoorBeam", door.transform, plain, false);
             tg.main = new[] { marker.gameObject, turret.gameObject, plate.gameObject, laser.gameObject, door.gameObject };
 
             var road = Add<RoadUp>(Make("Road", prefabs));
@@ -250,32 +244,18 @@ namespace Host
             tg.objs[id - 1].collisionID = ld.collisionBlock.Length;
         }
 
-        static GameObject Part(string name, Transform parent, Material material, bool active)
-        {
-            GameObject go = Placeholder(name, parent, material);
-            go.SetActive(active);
-            return go;
-        }
-
         static EnemyDesign.EnemyStyleSetting Style(int type, string name, GameObject enemy, Material material) =>
-            new EnemyDesign.EnemyStyleSetting { type = type, style = new[] { Part(name, enemy.transform, material, false) } };
+            new EnemyDesign.EnemyStyleSetting { type = type, style = new[] { Placeholder(name, enemy.transform, material, false) } };
 
         /// <summary>A flickering piece of an extend tile, at x on its line: off until activated.</summary>
         static ExtendTileObject ExtendPiece(string name, Transform parent, Material material, int x)
         {
             var piece = Add<ExtendTileObject>(Make(name, parent));
             piece.transform.localPosition = new Vector3(x, -0.075f, 0);
-            piece.txO = Part("Outline", piece.transform, material, false);
-            piece.txI = Part("Inner", piece.transform, material, false);
+            piece.txO = Placeholder("Outline", piece.transform, material, false);
+            piece.txI = Placeholder("Inner", piece.transform, material, false);
             piece.enabled = false;
             return piece;
-        }
-
-        static GameObject Placeholder(string name, Transform parent, Material material)
-        {
-            GameObject go = Make(name, parent);
-            Add<MeshRenderer>(go).sharedMaterial = material;
-            return go;
         }
 
         /// <summary>A pickup enemy: its prefab and the collision block that marks its cell with code.</summary>
@@ -295,7 +275,5 @@ namespace Host
         static AnimationCurve Straight() => new AnimationCurve(new Keyframe(0, 0, 1, 1), new Keyframe(1, 1, 1, 1));
 
         static AnimationClip Clip(string name, float length) => new AnimationClip { name = name, length = length };
-
-        static Text Label(string name, Transform parent) => Add<Text>(Make(name, parent, typeof(RectTransform)));
     }
 }

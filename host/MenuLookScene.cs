@@ -7,7 +7,7 @@ namespace Host
 {
     public static partial class Scenes
     {
-        static void BuildMenuLook(Session session)
+        static void BuildMenuLook()
         {
             var canvas = Make("MenuCanvas", null, typeof(RectTransform)).transform;
             var main = Add<MainMenu>(canvas.gameObject);

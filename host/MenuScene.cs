@@ -11,27 +11,17 @@ namespace Host
         {
             Transform menu = Make("Menu").transform;
 
-            var lines = Add<CommandLines>(Make("CommandLines", menu));
-            lines.general = session.General;
-            lines.music = session.Music;
-
-            // The catcher is a root object: it keeps itself (and its alert) across scene loads.
-            var catcher = Add<ErrorCatcher>(Make("ErrorCatcher"));
-            catcher.button = (RectTransform)Make("Alert", catcher.transform, typeof(RectTransform)).transform;
-            catcher.button.anchoredPosition = new Vector2(0, 30);
-            catcher.textOutput = MenuLabel("AlertText", catcher.button, "");
-            MenuButton("Hide", catcher.button, catcher, "Hide");
-            MenuButton("SaveLog", catcher.button, catcher, "SaveLog");
+            CommandLinesAndAlert(session, menu);
 
             var levels = Add<MenuLevelManager>(Make("LevelManager", menu));
             levels.levelList = (RectTransform)Make("LevelList", levels.transform, typeof(RectTransform)).transform;
 
             GameObject row = Make("Row", Prefabs(), typeof(RectTransform));
             var display = Add<MenuLevelDisplay>(row);
-            MenuButton(row, display, "Select");
-            display.levelName = MenuLabel("LevelName", row.transform, "Level");
-            display.authorName = MenuLabel("Author", row.transform, "Author");
-            display.gemCount = MenuLabel("Gems", row.transform, "");
+            Add<Button>(row).onClick.AddPersistentListener(display, "Select");
+            display.levelName = Label("LevelName", row.transform, "Level");
+            display.authorName = Label("Author", row.transform, "Author");
+            display.gemCount = Label("Gems", row.transform);
             display.gem = Make("Gem", row.transform);
             display.crown1 = Make("Crown1", row.transform);
             display.crown2 = Make("Crown2", row.transform);
@@ -39,56 +29,40 @@ namespace Host
             levels.Template = row;
 
             levels.dialogMenu = Make("LevelDialog", menu);
-            levels.names = new[] { MenuLabel("DialogLevelName", levels.dialogMenu.transform, "") };
-            MenuButton("Play", levels.dialogMenu.transform, levels, "ExecuteAction", 1);
-            MenuButton("Edit", levels.dialogMenu.transform, levels, "ExecuteAction", 2);
-            MenuButton("Delete", levels.dialogMenu.transform, levels, "ExecuteAction", 3);
-            MenuButton("Export", levels.dialogMenu.transform, levels, "ShowExplorer", true);
+            levels.names = new[] { Label("DialogLevelName", levels.dialogMenu.transform) };
+            Btn("Play", levels.dialogMenu.transform, levels, "ExecuteAction", 1);
+            Btn("Edit", levels.dialogMenu.transform, levels, "ExecuteAction", 2);
+            Btn("Delete", levels.dialogMenu.transform, levels, "ExecuteAction", 3);
+            Btn("Export", levels.dialogMenu.transform, levels, "ShowExplorer", true);
             levels.dialogMenu.SetActive(false);
 
             levels.deleteDialogMenu = Make("DeleteDialog", menu);
-            MenuButton("ConfirmDelete", levels.deleteDialogMenu.transform, levels, "DeleteDialog", true);
-            MenuButton("CancelDelete", levels.deleteDialogMenu.transform, levels, "DeleteDialog", false);
+            Btn("ConfirmDelete", levels.deleteDialogMenu.transform, levels, "DeleteDialog", true);
+            Btn("CancelDelete", levels.deleteDialogMenu.transform, levels, "DeleteDialog", false);
             levels.deleteDialogMenu.SetActive(false);
 
             levels.passwordDialogMenu = Make("PasswordDialog", menu);
             var password = Add<InputField>(Make("Password", levels.passwordDialogMenu.transform));
             password.onEndEdit.AddPersistentListener(levels, "EnterPassword");
-            MenuButton("EnterEditor", levels.passwordDialogMenu.transform, levels, "EditLevel");
+            Btn("EnterEditor", levels.passwordDialogMenu.transform, levels, "EditLevel");
             levels.passwordDialogMenu.SetActive(false);
 
-            MenuButton("New", menu, levels, "NewFile");
-            MenuButton("Import", menu, levels, "ShowExplorer", false);
+            Btn("New", menu, levels, "NewFile");
+            Btn("Import", menu, levels, "ShowExplorer", false);
 
             var settings = Add<MenuSettings>(Make("Settings", menu));
             settings.names = new[] { Make("NameLabelTall", settings.transform), Make("NameLabelWide", settings.transform) };
             settings.nameInput = Make("PlayerName", settings.transform);
             var name = Add<InputField>(settings.nameInput);
             name.onEndEdit.AddPersistentListener(settings, "SetName");
-            settings.playerName = MenuLabel("PlayerNameText", settings.nameInput.transform, "");
+            settings.playerName = Label("PlayerNameText", settings.nameInput.transform);
             settings.sensibility = Add<Slider>(Make("Sensibility", settings.transform));
             settings.sensibility.minValue = 1;
             settings.sensibility.maxValue = 10;
             settings.sensibility.onValueChanged.AddPersistentListener(settings, "SetSensibility");
-            settings.senseIndicator = MenuLabel("SensibilityText", settings.transform, "");
+            settings.senseIndicator = Label("SensibilityText", settings.transform);
 
-            BuildMenuLook(session);
-        }
-
-        static Text MenuLabel(string name, Transform parent, string text)
-        {
-            var label = Add<Text>(Make(name, parent));
-            label.text = text;
-            return label;
-        }
-
-        static Button MenuButton(string name, Transform parent, Object target, string method, params object[] args) =>
-            MenuButton(Make(name, parent), target, method, args);
-        static Button MenuButton(GameObject go, Object target, string method, params object[] args)
-        {
-            var button = Add<Button>(go);
-            button.onClick.AddPersistentListener(target, method, args);
-            return button;
+            BuildMenuLook();
         }
     }
 }
