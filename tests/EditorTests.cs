@@ -8,6 +8,7 @@ using System.Text;
 using Host;
 using UnityEngine;
 using Xunit;
+using static Tests.Harness;
 
 namespace Tests
 {
@@ -23,16 +24,8 @@ namespace Tests
             h.Load(2).Do("run 0.05");
             return h;
         }
-        static string At(int lane, int row) => $"mouse {760 + 100 * lane} {40 + 100 * row}";
-        static void Paint(Harness h, int slot, params (int lane, int row)[] cells)
-        {
-            h.Do("click Slot(Clone)#" + slot, At(cells[0].lane, cells[0].row), "down");
-            foreach (var c in cells) h.Do(At(c.lane, c.row), "run 0.02");
-            h.Do("up", "run 0.02");
-        }
         static void Click(Harness h, string tool, int row) => h.Do("click " + tool, At(2, row), "down", "run 0.02", "up", "run 0.02");
         static Editor1 Core(Harness h) => h.Get<Editor1>("Editor");
-        static bool Shown(string name) => Session.ActiveObjects().Any(o => o.name == name);
 
         [Fact]
         public void OpenNewGivesAnEmptyGridAndTheNextFreeFileWhileNoLevelAsksForOne()
@@ -41,7 +34,7 @@ namespace Tests
             string path = Path.Combine(h.DataPath, "levels", "level00000");
             Assert.Equal(path, Path.GetFullPath(GlobalValues.MainValues.levelPath));
             Assert.Equal(0, Session.Find("Editor").transform.childCount);
-            Paint(h, Plain, (0, 0));
+            Paint(h, Plain, 0, 0);
             h.Do("click SaveAndLeave", "run 0.02");
             GlobalValues.MainValues.levelPath = "null";
             h.Answer(path);
@@ -58,10 +51,10 @@ namespace Tests
             h.Do("click Option(Clone)#3");
             Assert.False(Shown("OptionList"));
             h.Do(At(0, 1), "down", "run 0.02", At(1, 1), "run 0.02", At(2, 1), "run 0.02", "up", "run 0.02");
-            Paint(h, 1, (1, 1));
-            Paint(h, Turret, (0, 1), (2, 1), (4, 1));
-            Paint(h, 22, (0, 1));
-            Paint(h, EnemyEraser, (2, 1));
+            Paint(h, 1, 1, 1);
+            Paint(h, Turret, 0, 1, 4, 1);
+            Paint(h, 22, 0, 1);
+            Paint(h, EnemyEraser, 2, 1);
             var data = Core(h).levelData;
             Assert.Equal(new[] { 7, 0, 7 }, new[] { data[0, 1].ID, data[1, 1].ID, data[2, 1].ID });
             Assert.Equal((64, "nt_1_0", 0, 0), (data[0, 1].enemyID, data[0, 1].enemyArgs, data[2, 1].enemyID, data[4, 1].enemyID));
@@ -72,25 +65,24 @@ namespace Tests
         public void AFourthCrownAndAThirtyFirstGemAreRefused()
         {
             using var h = Open();
-            var cells = Enumerable.Range(0, 7).SelectMany(r => Enumerable.Range(0, 5).Select(l => (l, r))).ToArray();
-            Paint(h, Plain, cells);
-            Paint(h, Gem, cells.Take(31).ToArray());
-            Paint(h, Crown, cells.Skip(31).ToArray());
+            Paint(h, Plain, 0, 0, 4, 6);
+            Paint(h, Gem, 0, 0, 4, 6);
+            Paint(h, Crown, 0, 6, 4, 6);
             var data = Core(h).levelData;
-            Assert.Equal(30, cells.Count(c => data[c.l, c.r].enemyID == 100));
-            Assert.Equal(3, cells.Count(c => data[c.l, c.r].enemyID == 102));
-            Paint(h, 22, (0, 0));
-            Paint(h, Gem, (0, 6));
-            Assert.Equal(100, data[0, 6].enemyID);
+            Assert.Equal(30, Enumerable.Range(0, 35).Count(i => data[i % 5, i / 5].enemyID == 100));
+            Assert.Equal(3, Enumerable.Range(0, 35).Count(i => data[i % 5, i / 5].enemyID == 102));
+            Paint(h, 22, 0, 0);
+            Paint(h, Gem, 4, 6);
+            Assert.Equal(100, data[4, 6].enemyID);
         }
 
         [Fact]
         public void ASecondClickWithinASecondOpensTheTurretEditorWhichWritesItsArgs()
         {
             using var h = Open();
-            Paint(h, Plain, (2, 3));
+            Paint(h, Plain, 2, 3);
             h.Do("run 1.1");
-            Paint(h, Turret, (2, 3));
+            Paint(h, Turret, 2, 3);
             h.Do("run 1.1", "down", "run 0.02", "up", "run 0.02");
             Assert.False(Shown("TurretPanel"));
             h.Do("down", "run 0.02", "up", "run 0.02");
@@ -104,10 +96,10 @@ namespace Tests
         public void PlateLaserAndDoorEditorsWriteTheArgsTheGameReads()
         {
             using var h = Open();
-            Paint(h, Plain, (0, 1), (1, 1), (2, 1), (3, 1));
+            Paint(h, Plain, 0, 1, 3, 1);
             string Edit(int slot, int lane, params string[] commands)
             {
-                Paint(h, slot, (lane, 1));
+                Paint(h, slot, lane, 1);
                 h.Do("down", "run 0.02", "up", "run 0.02");
                 h.Do(commands);
                 return Core(h).levelData[lane, 1].enemyArgs;
@@ -185,10 +177,11 @@ namespace Tests
         {
             using var h = Open();
             string path = Path.Combine(h.DataPath, "saved.rsr");
-            Paint(h, Plain, (0, 0), (2, 3));
+            Paint(h, Plain, 0, 0);
+            Paint(h, Plain, 2, 3);
             h.Do("run 1.1");
-            Paint(h, Turret, (2, 3));
-            Paint(h, Gem, (0, 0));
+            Paint(h, Turret, 2, 3);
+            Paint(h, Gem, 0, 0);
             Click(h, "ThemeTool", 8);
             h.Do("click ChooseTheme", "click Theme1", "click CloseTheme");
             Click(h, "FilterTool", 10);

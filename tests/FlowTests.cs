@@ -4,6 +4,7 @@ using Host;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using static Tests.Harness;
 
 namespace Tests
 {
@@ -12,22 +13,22 @@ namespace Tests
         const int Plain = 2, Gem = 23, Crown = 24;
 
         /// <summary>From the menu's New: an editor on a new file.</summary>
-        static Harness NewLevel() { var h = new Harness(); h.Load(0).Do("run 0.1", "click New", "run 0.1"); return h; }
-        /// <summary>Paints the cells of lane 2 from row first to row last with a palette button (camera at z 0).</summary>
-        static void Paint(Harness h, int slot, int first, int last)
+        static Harness NewLevel()
         {
-            h.Do("click Slot(Clone)#" + slot, "mouse 960 " + (40 + 100 * first), "down");
-            for (int r = first; r <= last; r++) h.Do("mouse 960 " + (40 + 100 * r), "run 0.02");
-            h.Do("up", "run 0.02");
+            var h = new Harness();
+            h.Load(0).Do("run 0.1", "click New");
+            Assert.Equal("new", GlobalValues.MainValues.levelPath);
+            h.Do("run 0.1");
+            return h;
         }
 
         [Fact]
         public void ANewLevelPlaysFromTheEditorComesBackToItAndIsListedByTheMenu()
         {
             using var h = NewLevel();
-            Paint(h, Plain, 0, 7);
-            Paint(h, Gem, 4, 4);
-            Paint(h, Crown, 6, 6);
+            Paint(h, Plain, 2, 0, 2, 7);
+            Paint(h, Gem, 2, 4);
+            Paint(h, Crown, 2, 6);
             h.Do("click SettingsButton", "type LevelName Hill", "click CloseSettings", "axis Vertical 1", "run 0.1", "axis Vertical 0");
             h.Do("click SaveAndPlay", "run 0.1", "run 3");
             Assert.True(Loop.ActiveScene == 1 && GlobalValues.MainValues.win);
@@ -46,7 +47,7 @@ namespace Tests
         public void AThemeShowsWhenTheEditorScrollsPastItAndItsDesignsReachTheGame()
         {
             using var h = NewLevel();
-            Paint(h, Plain, 0, 11);
+            Paint(h, Plain, 2, 0, 2, 11);
             h.Do("run 1.1", "click ThemeTool", "mouse 960 840", "down", "run 0.02", "up", "run 0.02");
             h.Do("click ChooseTheme", "click Theme1", "click DesignType1", "click Design(Clone)#2", "click CloseTheme");
             h.Do("axis Vertical 1", "run 0.2", "axis Vertical 0", "run 1");

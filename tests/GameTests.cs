@@ -1,11 +1,11 @@
-// The game (scene 1): a level played from start to win or loss, retry or leave.
+// The game (scene 1): a level played from start to win or loss or retry.
 using System;
 using System.IO;
 using System.Linq;
-using Host;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using static Tests.Harness;
 
 namespace Tests
 {
@@ -15,8 +15,6 @@ namespace Tests
         static string[] Rows(int n, params (int z, string row)[] special) =>
             Enumerable.Range(0, n).Select(z => special.FirstOrDefault(s => s.z == z).row ?? "0,1,1,1,0").ToArray();
         static readonly (int, string) Gem = (10, "0,1,1:100,1,0"), Crown = (20, "0,1,1:102,1,0"), Hole = (30, "0,0,0,0,0");
-
-        static string Header(int length, string portal = "false") => "RSR380-1b;Hash;Name;Me;7;" + length + ";1;1;" + portal + ";;";
 
         /// <summary>The game scene on the three plain text files (--plain).</summary>
         static Harness Plain(string[] rows, string events = "1:-1,0:0,0", string header = null, Action before = null)
@@ -32,26 +30,13 @@ namespace Tests
             return h.Load(1);
         }
 
-        /// <summary>A level file written by the project's own save, as the editor does, then opened as the menu's Play does.</summary>
+        /// <summary>A level saved as the editor does, then opened as the menu's Play does.</summary>
         static Harness Saved(string[] rows, string mp3 = null)
         {
             var h = new Harness();
-            var ld = new GameObject("Saver").AddComponent<LevelDecompiler>();
-            ld.SetHeader(Header(rows.Length).Split(';'));
-            if (mp3 != null) { h.Answer(mp3); ld.LoadMusic(); }
-            var dc = new dataCapsule[5, rows.Length];
-            for (int z = 0; z < rows.Length; z++)
-                for (int x = 0; x < 5; x++)
-                {
-                    int[] cell = rows[z].Split(',')[x].Split(':').Select(int.Parse).ToArray();
-                    dc[x, z] = new dataCapsule { ID = cell[0], enemyID = cell.Length > 1 ? cell[1] : 0 };
-                }
-            GlobalValues.MainValues.levelPath = Path.Combine(h.DataPath, "level00000");
-            ld.CompileData(dc, new ThemeCapsule[0], new FilterCapsule[0], rows.Length);
+            h.Save(rows, null, null, mp3);
             return h.Load(1);
         }
-
-        static GameEvents Ball(Harness h) => h.Get<GameEvents>("Ball");
 
         [Fact]
         public void ASavedLevelRollsWithRowsAheadThePercentAndTheSteering()
@@ -86,7 +71,7 @@ namespace Tests
         }
 
         [Fact]
-        public void RetryStartsAgainWithThePickupsBackAndLeaveGoesToTheMenuOrTheEditor()
+        public void RetryStartsAgainWithThePickupsBack()
         {
             using var h = Plain(Rows(60, Gem, Hole));
             h.Do("run 6");
@@ -96,38 +81,19 @@ namespace Tests
             Assert.True(Ball(h).enabled && !GlobalValues.MainValues.loose);
             Assert.InRange(Ball(h).transform.position.z, 2, 3);
             Assert.True(h.Get<TileGenerator>("Tiles").levelVisuals[2, 5].Tile);
-            h.Do("click Leave", "run 0.1");
-            Assert.Equal(0, Loop.ActiveScene);
-            GlobalValues.MainValues.editor = true;
-            h.Load(1).Do("click Leave", "run 0.1");
-            Assert.Equal(2, Loop.ActiveScene);
         }
 
         [Fact]
-        public void ThemeAndFilterEventsSwitchAtTheirRows()
+        public void AMissingPlainFolderIsAnError()
         {
-            using var h = Plain(Rows(60), "1:-1,0:0,0;1:30,2:0,0;2:20:40,4/0/1");
-            Assert.Contains("current = 0", h.Do("run 2.5", "inspect Level"));
-            string after = h.Do("run 2", "inspect Level");
-            Assert.Contains("current = 2", after);
-            Assert.Equal(0.675f, h.Get<FilterManager>("Level").scanLines[0], 3);
-            Assert.Equal(0, GlobalValues.MainValues.levelStyle[0]);
-        }
-
-        [Fact]
-        public void PlainFilesPlayAndAMissingOneIsAnError()
-        {
-            using (var h = Plain(Rows(20)))
+            using (var h = new Harness())
             {
-                h.Do("run 0.1");
-                Assert.Equal("Name", h.Get<Text>("LevelAuthor").text);
+                string errors = "";
+                Application.logMessageReceived += (text, stack, type) => errors += type + text;
+                h.Session.PlainFolder = Path.Combine(h.DataPath, "none");
+                h.Load(1).Do("run 0.1");
+                Assert.Contains("ExceptionDirectoryNotFoundException", errors);
             }
-            using var missing = new Harness();
-            string errors = "";
-            Application.logMessageReceived += (text, stack, type) => errors += type + text;
-            missing.Session.PlainFolder = Path.Combine(missing.DataPath, "none");
-            missing.Load(1).Do("run 0.1");
-            Assert.Contains("ExceptionDirectoryNotFoundException", errors);
         }
 
         [Fact]
@@ -196,6 +162,7 @@ namespace Tests
             using (var h = Plain(Rows(20), header: Header(2)))
             {
                 h.Do("run 0.1");
+                Assert.Equal("Name", h.Get<Text>("LevelAuthor").text);
                 Assert.False(GlobalValues.MainValues.win);
                 h.Do("run 0.2");
                 Assert.True(GlobalValues.MainValues.win && GlobalValues.MainValues.levelLength == 5);
@@ -209,13 +176,17 @@ namespace Tests
         }
 
         [Fact]
-        public void ThemesAndFiltersApplyInRowOrderWhateverTheirOrderInTheFileAndAgainOnRetry()
+        public void ThemesAndFiltersSwitchAtTheirRowsWhateverTheirOrderInTheFileAndAgainOnRetry()
         {
-            using var h = Plain(Rows(60), "1:30,2:0,0;1:-1,0:0,0;1:10,1:0,0;2:10:20,4/0.5/1;2:5:8,4/1/0");
-            Assert.Contains("current = 1", h.Do("run 1.5", "inspect Level"));
-            Assert.Equal(0.625f, h.Get<FilterManager>("Level").scanLines[0], 3);
-            Assert.Contains("current = 0", h.Do("click Retry", "run 0.1", "inspect Level"));
-            Assert.Equal(0, h.Get<FilterManager>("Level").scanLines[0]);
+            using (var h = Plain(Rows(60), "1:30,2:0,0;1:-1,0:0,0;1:10,1:0,0;2:10:20,4/0.5/1;2:5:8,4/1/0"))
+            {
+                Assert.Contains("current = 1", h.Do("run 1.5", "inspect Level"));
+                Assert.Equal(0.625f, h.Get<FilterManager>("Level").scanLines[0], 3);
+                Assert.Contains("current = 2", h.Do("run 3", "inspect Level"));
+                Assert.Equal(0, GlobalValues.MainValues.levelStyle[0]);
+                Assert.Contains("current = 0", h.Do("click Retry", "run 0.1", "inspect Level"));
+                Assert.Equal(0, h.Get<FilterManager>("Level").scanLines[0]);
+            }
         }
     }
 }

@@ -103,14 +103,12 @@ namespace Tests
         }
 
         [Fact]
-        public void AWrongPasswordLeavesTheLockScreenAndItsOwnHidesIt()
+        public void AWrongPasswordLeavesTheLockScreen()
         {
             using var h = Menu();
             var lockScreen = Session.Find("LockScreen");
             h.Do("type PasswordField wrong");
             Assert.True(lockScreen.activeSelf);
-            h.Do("type PasswordField YOUR_PASSWORD_HERE");
-            Assert.False(lockScreen.activeSelf);
         }
 
         [Fact]

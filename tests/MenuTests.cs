@@ -10,16 +10,10 @@ namespace Tests
 {
     public class MenuTests
     {
-        /// <summary>Saves a level the way the editor does (SetHeader, then CompileData) and returns its path.</summary>
-        static string SaveLevel(string name, string password = "null", int gems = 0, int crowns = 0)
+        /// <summary>Saves an empty level of 20 rows by Ann as the editor does and returns its path.</summary>
+        static string SaveLevel(Harness h, string name, string password = "null", int gems = 0, int crowns = 0)
         {
-            var ld = new GameObject("saver").AddComponent<LevelDecompiler>();
-            ld.SetHeader(new[] { "RSR380-1b", name, "Ann", password, "7", "20", gems.ToString(), crowns.ToString(), "false", "", "" });
-            var dc = new dataCapsule[5, 20];
-            foreach (int i in Enumerable.Range(0, 100)) dc[i % 5, i / 5] = new dataCapsule();
-            GlobalValues.MainValues.levelPath = "new";
-            ld.CompileData(dc, new ThemeCapsule[0], new FilterCapsule[0], 20);
-            string path = GlobalValues.MainValues.levelPath;
+            string path = h.Save(Enumerable.Repeat("0,0,0,0,0", 20).ToArray(), "RSR380-1b;" + name + ";Ann;" + password + ";7;20;" + gems + ";" + crowns + ";false;;");
             GlobalValues.MainValues.levelPath = "null";
             return path;
         }
@@ -32,7 +26,7 @@ namespace Tests
         public void TheMenuListsEachLevelAndDropsFilesThatAreNotLevels()
         {
             using var h = new Harness();
-            SaveLevel("Alpha", gems: 5, crowns: 2);
+            SaveLevel(h, "Alpha", gems: 5, crowns: 2);
             File.WriteAllBytes(Path.Combine(Levels(h), "short"), new byte[8]);
             File.WriteAllText(Path.Combine(Levels(h), "notes.txt"), "just some text, not a level");
             string screen = Menu(h).Do("show");
@@ -50,7 +44,7 @@ namespace Tests
         public void PlayLoadsTheGameWithTheSelectedLevel()
         {
             using var h = new Harness();
-            SaveLevel("Alpha");
+            SaveLevel(h, "Alpha");
             Menu(h).Do("click Row(Clone)");
             Assert.Contains("DialogLevelName [Text: Alpha]", h.Do("show"));
             var mixer = h.Get<CommandLines>("CommandLines").general;
@@ -65,7 +59,7 @@ namespace Tests
         public void EditAsksForThePasswordAndOnlyTheRightOneOpensTheEditor()
         {
             using var h = new Harness();
-            SaveLevel("Locked", password: "abc");
+            SaveLevel(h, "Locked", password: "abc");
             Menu(h).Do("click Row(Clone)", "click Edit");
             h.Do("type Password abd", "click EnterEditor", "run 0.1");
             Assert.Equal(0, Loop.ActiveScene);
@@ -78,7 +72,7 @@ namespace Tests
         public void EditWithoutAPasswordOpensTheEditorAtOnce()
         {
             using var h = new Harness();
-            SaveLevel("Open");
+            SaveLevel(h, "Open");
             Menu(h).Do("click Row(Clone)", "click Edit", "run 0.1");
             Assert.Equal(2, Loop.ActiveScene);
         }
@@ -87,8 +81,8 @@ namespace Tests
         public void DeleteRemovesFileAndRowOnlyWhenConfirmed()
         {
             using var h = new Harness();
-            SaveLevel("One");
-            SaveLevel("Two");
+            SaveLevel(h, "One");
+            SaveLevel(h, "Two");
             Menu(h).Do("click Row(Clone)#2", "click Delete", "click CancelDelete", "run 0.1");
             Assert.Equal(2, Files(h).Length);
             h.Do("click Delete", "click ConfirmDelete", "run 0.1");
@@ -102,7 +96,7 @@ namespace Tests
         {
             using var h = new Harness();
             string outside = Path.Combine(h.DataPath, "outside.rsr");
-            File.Move(SaveLevel("Imported"), outside);
+            File.Move(SaveLevel(h, "Imported"), outside);
             Menu(h);
             h.Answer(outside);
             h.Do("click Import", "run 0.1");
@@ -129,16 +123,6 @@ namespace Tests
             h.Do("click Import", "run 0.1");
             Assert.DoesNotContain("Row", h.Do("show"));
             Assert.Empty(Files(h));
-        }
-
-        [Fact]
-        public void NewOpensTheEditorOnANewLevel()
-        {
-            using var h = new Harness();
-            Menu(h).Do("click New");
-            Assert.Equal("new", GlobalValues.MainValues.levelPath);
-            h.Do("run 0.1");
-            Assert.Equal(2, Loop.ActiveScene);
         }
 
         [Fact]
@@ -227,8 +211,8 @@ namespace Tests
         public void FilesAreRenamedToLevelAndANumber()
         {
             using var h = new Harness();
-            File.Move(SaveLevel("First"), Path.Combine(Levels(h), "zz"));
-            File.Move(SaveLevel("Second"), Path.Combine(Levels(h), "aa"));
+            File.Move(SaveLevel(h, "First"), Path.Combine(Levels(h), "zz"));
+            File.Move(SaveLevel(h, "Second"), Path.Combine(Levels(h), "aa"));
             Menu(h);
             Assert.Equal(new[] { "level00000", "level00001" }, Files(h));
         }
@@ -237,9 +221,9 @@ namespace Tests
         public void RenamingKeepsEveryLevelWhenANameIsTaken()
         {
             using var h = new Harness();
-            File.Move(SaveLevel("First"), Path.Combine(Levels(h), "zz"));
-            SaveLevel("Second");
-            File.Move(SaveLevel("Third"), Path.Combine(Levels(h), "aa"));
+            File.Move(SaveLevel(h, "First"), Path.Combine(Levels(h), "zz"));
+            SaveLevel(h, "Second");
+            File.Move(SaveLevel(h, "Third"), Path.Combine(Levels(h), "aa"));
             string screen = Menu(h).Do("show");
             foreach (string name in new[] { "First", "Second", "Third" })
                 Assert.Contains("LevelName [Text: " + name + "]", screen);

@@ -1,11 +1,10 @@
 // The obstacles in the game scene (scene 1): levels written by the editor's save, each ground and
 // enemy code played from the start. The ball rolls lane 2 (x 0) from row 2 at 7 rows a second.
-using System.IO;
 using System.Linq;
-using Host;
 using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
+using static Tests.Harness;
 
 namespace Tests
 {
@@ -18,25 +17,12 @@ namespace Tests
         static Harness Play(byte style, params (int z, string row)[] special)
         {
             var h = new Harness();
-            string[] rows = Enumerable.Range(0, 60).Select(z => special.FirstOrDefault(s => s.z == z).row ?? "0,1,1,1,0").ToArray();
-            var dc = new dataCapsule[5, rows.Length];
-            for (int z = 0; z < rows.Length; z++)
-                for (int x = 0; x < 5; x++)
-                {
-                    string[] c = rows[z].Split(',')[x].Split(':').Concat(new[] { "0", "n", "n" }).ToArray();
-                    dc[x, z] = new dataCapsule { ID = int.Parse(c[0]), enemyID = int.Parse(c[1]), Args = c[2], enemyArgs = c[3] };
-                }
-            var ld = new GameObject("Saver").AddComponent<LevelDecompiler>();
-            ld.SetHeader(("RSR380-1b;Hash;Name;Me;7;" + rows.Length + ";1;1;false;;").Split(';'));
-            GlobalValues.MainValues.levelPath = Path.Combine(h.DataPath, "level00000");
             var theme = new ThemeCapsule { Tile = -1, levelDesign = new[] { LevelDesign.New(0, style) } };
-            ld.CompileData(dc, new[] { theme }, new FilterCapsule[0], rows.Length);
+            h.Save(Enumerable.Range(0, 60).Select(z => special.FirstOrDefault(s => s.z == z).row ?? "0,1,1,1,0").ToArray(), null, new[] { theme });
             return h.Load(1);
         }
 
-        static GameEvents Ball(Harness h) => h.Get<GameEvents>("Ball");
         static TileGenerator.Storage Cell(Harness h, int lane, int row) => h.Get<TileGenerator>("Tiles").levelVisuals[lane + 1, row];
-        static bool Shown(string name) => Session.ActiveObjects().Any(o => o.name == name);
         /// <summary>Runs until the ball reaches z.</summary>
         static void To(Harness h, float z) => h.Do("run " + ((z - Ball(h).transform.position.z) / 7).ToString(System.Globalization.CultureInfo.InvariantCulture));
 
@@ -67,28 +53,6 @@ namespace Tests
             Assert.Equal((0f, 1f), (road.localPosition.y, h.Get<Transform>("ExtendLine(Clone)").localPosition.x));
             Assert.Equal(new byte[] { 1, 0, 1 }, new[] { Ball(h).i[3, 27], Ball(h).i[4, 27], Ball(h).i[5, 27] });
             Assert.True(Ball(h).Safe);
-        }
-
-        [Fact]
-        public void BlocksFallMoveByAMarkerOrByThemselvesAndCarryWhatStandsOnThem()
-        {
-            using var h = Play(0, (10, "0,1,9,1,0"), (11, "0,1,9,1,0"), (15, "0,1,12:104,12,0"), (16, "0,0,12,12,0"), (17, "0,0,12,12:100,0"),
-                (18, "0,0,12,12,0"), (22, "0,15,15:110,0,0"), (23, "0,15,15,0,0"), (24, "0,15:67:n:2_f,15,0,0"));
-            h.Do("run 0.05");
-            ManagerDynamicGroups[] groups = h.Get<TileGenerator>("Tiles").GetComponentsInChildren<ManagerDynamicGroups>();
-            Assert.Equal(new[] { ManagerDynamicGroups.GroupType.fragile, ManagerDynamicGroups.GroupType.mover, ManagerDynamicGroups.GroupType.moverAuto },
-                groups.Select(g => g.groupType));
-            To(h, 12);
-            Assert.True(groups[0].transform.position.y < 0);
-            Assert.Equal("Cracked", groups[0].GetComponentInChildren<MeshRenderer>().sharedMaterial.name);
-            To(h, 17);
-            Assert.Equal((-1f, 0f), (groups[1].transform.position.x, groups[2].transform.position.x));
-            Assert.False(groups[0]);
-            To(h, 25);
-            Assert.Equal((1f, 0f), (groups[2].transform.position.x, h.Get<Transform>("Door(Clone)").position.x));
-            Assert.True(groups[2].moverActivator.part2.activeSelf);
-            h.Do("run 10");
-            Assert.Equal(("100%", "1"), (h.Get<Text>("FinalPercentage").text, h.Get<Text>("GemsAmount").text));
         }
 
         [Fact]
@@ -162,23 +126,43 @@ namespace Tests
         }
 
         [Fact]
-        public void AMovedBlockLeavesNoGroundWhereItWasAndAFragileOneNoneOnceFallen()
+        public void BlocksFallMoveByAMarkerOrByThemselvesCarryWhatStandsOnThemAndLeaveNoGroundBehind()
         {
-            using var h = Play(0, Enumerable.Range(24, 10).Select(z => (z, "0,0,9,0,0"))
-                .Concat(new[] { (15, "0,1,12:104,12,0"), (16, "0,0,12,12:100,0"), (17, "0,0,12,12:67:n:2_f,0") }).ToArray());
-            string Ground(int row) => string.Concat(Enumerable.Range(0, 7).Select(c => Ball(h).i[c, row]));
-            h.Do("run 0.1");
-            GameObject piece = Cell(h, 3, 16).Tile;
-            Assert.Equal(("0011100", "0001100", "000030", "000505"), (Ground(15), Ground(16), Row(h, 16), Row(h, 17)));
-            To(h, 15);
-            Assert.Equal(("0011000", "0011000", "000300", "005050", "000000"), (Ground(15), Ground(16), Row(h, 16), Row(h, 17), Row(h, 15)));
-            Assert.Same(piece, Cell(h, 2, 16).Tile);
-            To(h, 25);
-            Assert.Equal("0004000", Ground(30));
-            h.Do("run 1");
-            Assert.True(GlobalValues.MainValues.loose);
-            Assert.Equal("0000000", Ground(30));
-            Assert.InRange(Ball(h).transform.position.z, 30, 32);
+            using (var h = Play(0, Enumerable.Range(25, 10).Select(z => (z, "0,0,9,0,0")).Concat(new[] { (10, "0,1,9,1,0"), (11, "0,1,9,1,0"),
+                (15, "0,1,12:104,12,0"), (16, "0,0,12,12:100,0"), (17, "0,0,12,12:67:n:2_f,0"), (22, "0,15,15:110,0,0"), (23, "0,15,15,0,0"), (24, "0,15:67:n:2_f,15,0,0") }).ToArray()))
+            {
+                string Ground(int row)
+                {
+                    return string.Concat(Enumerable.Range(0, 7).Select(c => Ball(h).i[c, row]));
+                }
+                h.Do("run 0.1");
+                ManagerDynamicGroups[] groups = h.Get<TileGenerator>("Tiles").GetComponentsInChildren<ManagerDynamicGroups>();
+                var fragile = ManagerDynamicGroups.GroupType.fragile;
+                Assert.Equal(new[] { fragile, ManagerDynamicGroups.GroupType.mover, ManagerDynamicGroups.GroupType.moverAuto, fragile }, groups.Select(g => g.groupType));
+                GameObject piece = Cell(h, 3, 16).Tile;
+                Assert.Equal("0011100 0001100 000030 000505", Ground(15) + " " + Ground(16) + " " + Row(h, 16) + " " + Row(h, 17));
+                To(h, 12);
+                Assert.True(groups[0].transform.position.y < 0);
+                Assert.Equal("Cracked", groups[0].GetComponentInChildren<MeshRenderer>().sharedMaterial.name);
+                To(h, 15);
+                Assert.Equal("0011000 0011000 000300 005050 000000", Ground(15) + " " + Ground(16) + " " + Row(h, 16) + " " + Row(h, 17) + " " + Row(h, 15));
+                Assert.Same(piece, Cell(h, 2, 16).Tile);
+                To(h, 17);
+                Assert.Equal(-1f, groups[1].transform.position.x);
+                Assert.Equal(0f, groups[2].transform.position.x);
+                Assert.False(groups[0]);
+                To(h, 25);
+                Assert.Equal(1f, groups[2].transform.position.x);
+                Assert.Equal(0f, Cell(h, 2, 24).Enemy.transform.position.x);
+                Assert.True(groups[2].moverActivator.part2.activeSelf);
+                Assert.Equal("0004000", Ground(30));
+                h.Do("run 1");
+                Assert.True(GlobalValues.MainValues.loose);
+                Assert.Equal("0000000", Ground(30));
+                Assert.InRange(Ball(h).transform.position.z, 30, 32);
+                h.Do("run 3");
+                Assert.Equal("1", h.Get<Text>("GemsAmount").text);
+            }
         }
 
         [Fact]
