@@ -66,7 +66,7 @@ public struct DropEasing
 
         // After nMax bounces the result is purely linear, which means endPos once tm reaches
         // distancing.
-        if (n < nMax)
+        if (n <= nMax)
         {
             var stn = tn - Sn;
             var newPos = Lerp(startPos, endPos, InverseLerp(0, distancing, tm)) + (dir) * stn * (v - (gravity * stn / 2));

@@ -26,9 +26,9 @@ public class EditorCameraManager : MonoBehaviour
     {
         Vector3 vec = this.transform.position;
         vec.z = Mathf.Clamp(vec.z + Input.GetAxis("Vertical") * Time.deltaTime * speed * 10, 0, 8181);
-        int i = 1;
+        int i = 0;
         // Picks the entry with the largest Tile below z+0.5; since n starts at -2, Tiles from -1
-        // up count, and theme 1 stays when none match.
+        // up count, and theme 0, the one Start applies, stays when none match.
         for (int xa = 0, n = -2; xa < editor.themes.Length; ++xa)
         {
             if (editor.themes[xa].Tile < vec.z + 0.5f && editor.themes[xa].Tile > n)

@@ -58,11 +58,12 @@ public class ExtendTile : MonoBehaviour
         for (int i = 0; i < splits.Length; i++)
         {
             string[] vals = splits[i].Split('_');
-            // The length check runs after splitting, and a failed entry stops parsing, leaving
-            // later entries in poses null.
+            // The length check runs after splitting, and a failed entry stops parsing; poses keeps
+            // only the entries read before it.
             if (splits[i].Length < 4)
             {
                 Debug.LogError("Enough arguments for Tile Extension, Argument: " + args);
+                System.Array.Resize(ref poses, i);
                 break;
             }
 

@@ -116,14 +116,14 @@ public class FilterCapsule
     public string GetGrayScale()
     {
         // A cloned culture with "." as the decimal separator keeps numbers parseable where the
-        // locale uses a comma. The intensity terms and the end field are not formatted with it.
+        // locale uses a comma.
         CultureInfo info = (CultureInfo)CultureInfo.CurrentCulture.Clone();
         info.NumberFormat.NumberDecimalSeparator = ".";
 
         Color color = Color.HSVToRGB((float)sGrayScaleColor / 360, (float)sGrayScaleSaturation / 100, 1);
         Color color2 = Color.HSVToRGB((float)eGrayScaleColor / 360, (float)eGrayScaleSaturation / 100, 1);
 
-        return $"{endGrayScale + Tile},0/{color.r.ToString(info)},{color.g.ToString(info)},{color.b.ToString(info)},{(float)sGrayScaleIntensity / 100}/{color2.r.ToString(info)},{color2.g.ToString(info)},{color2.b.ToString(info)},{(float)eGrayScaleIntensity / 100}";
+        return $"{(endGrayScale + Tile).ToString(info)},0/{color.r.ToString(info)},{color.g.ToString(info)},{color.b.ToString(info)},{((float)sGrayScaleIntensity / 100).ToString(info)}/{color2.r.ToString(info)},{color2.g.ToString(info)},{color2.b.ToString(info)},{((float)eGrayScaleIntensity / 100).ToString(info)}";
     }
     #endregion
 
@@ -147,7 +147,7 @@ public class FilterCapsule
         CultureInfo info = (CultureInfo)CultureInfo.CurrentCulture.Clone();
         info.NumberFormat.NumberDecimalSeparator = ".";
 
-        return $"{endChromatic + Tile},1/{((float)sChromaticAberrationXOffset/10000).ToString(info)},{((float)sChromaticAberrationYOffset / 10000).ToString(info)}/{((float)eChromaticAberrationXOffset / 10000).ToString(info)},{((float)eChromaticAberrationYOffset / 10000).ToString(info)}";
+        return $"{(endChromatic + Tile).ToString(info)},1/{((float)sChromaticAberrationXOffset/10000).ToString(info)},{((float)sChromaticAberrationYOffset / 10000).ToString(info)}/{((float)eChromaticAberrationXOffset / 10000).ToString(info)},{((float)eChromaticAberrationYOffset / 10000).ToString(info)}";
     }
     #endregion
 
@@ -166,7 +166,7 @@ public class FilterCapsule
         CultureInfo info = (CultureInfo)CultureInfo.CurrentCulture.Clone();
         info.NumberFormat.NumberDecimalSeparator = ".";
 
-        return $"{endNegative+Tile},2/{((float)sNegativeIntensity/100).ToString(info)}/{((float)eNegativeIntensity / 100).ToString(info)}";
+        return $"{(endNegative+Tile).ToString(info)},2/{((float)sNegativeIntensity/100).ToString(info)}/{((float)eNegativeIntensity / 100).ToString(info)}";
     }
     #endregion
 
@@ -187,7 +187,7 @@ public class FilterCapsule
         CultureInfo info = (CultureInfo)CultureInfo.CurrentCulture.Clone();
         info.NumberFormat.NumberDecimalSeparator = ".";
 
-        return $"{endArtifacts + Tile},3/{((float)sArtifactsIntensity / 10).ToString(info)}/{((float)eArtifactsIntensity / 10).ToString(info)}";
+        return $"{(endArtifacts + Tile).ToString(info)},3/{((float)sArtifactsIntensity / 10).ToString(info)}/{((float)eArtifactsIntensity / 10).ToString(info)}";
     }
     #endregion
 
@@ -206,7 +206,7 @@ public class FilterCapsule
         CultureInfo info = (CultureInfo)CultureInfo.CurrentCulture.Clone();
         info.NumberFormat.NumberDecimalSeparator = ".";
 
-        return $"{endLines + Tile},4/{((float)sScanLinesIntensity / 100).ToString(info)}/{((float)eScanLinesIntensity / 100).ToString(info)}";
+        return $"{(endLines + Tile).ToString(info)},4/{((float)sScanLinesIntensity / 100).ToString(info)}/{((float)eScanLinesIntensity / 100).ToString(info)}";
     }
     #endregion
 
@@ -226,7 +226,7 @@ public class FilterCapsule
         CultureInfo info = (CultureInfo)CultureInfo.CurrentCulture.Clone();
         info.NumberFormat.NumberDecimalSeparator = ".";
 
-        return $"{endHueShift + Tile},5/{((float)sHueShift / 360).ToString(info)}/{((float)eHueShift / 360).ToString(info)}";
+        return $"{(endHueShift + Tile).ToString(info)},5/{((float)sHueShift / 360).ToString(info)}/{((float)eHueShift / 360).ToString(info)}";
     }
     #endregion
 }

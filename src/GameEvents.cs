@@ -193,6 +193,7 @@ public class GameEvents : MonoBehaviour
                 ct.Finish(crowns, gems, Mathf.Clamp(lastpercentage, 0, 99));
                 isJumping = 0;
                 jumpStart = 0;
+                flyEffect.SetActive(false);
                 enabled = false;
             }
             lastBallPos = transform.position.z;
@@ -479,7 +480,7 @@ public class GameEvents : MonoBehaviour
                 Safe = true;
             }
         } 
-        if (percentX < 0 && (0.5f + percentX) < ground.size.x && !Safe)
+        if (x > 0 && percentX < 0 && (0.5f + percentX) < ground.size.x && !Safe)
         {
             CheckInteractiveGround(x-1, z);
             if (safes.Contains(i[x - 1, z]))
@@ -490,7 +491,7 @@ public class GameEvents : MonoBehaviour
             CheckEnemies(x + 1, z);
         }
 
-        if (percentX > 0 && (0.5f - percentX) < ground.size.x && !Safe)
+        if (x < 6 && percentX > 0 && (0.5f - percentX) < ground.size.x && !Safe)
         {
             CheckInteractiveGround(x + 1, z);
             if (safes.Contains(i[x + 1, z]))

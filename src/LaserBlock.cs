@@ -156,9 +156,8 @@ public class LaserBlock : MonoBehaviour
             }
             else if (z - w - 1 < 3) yEffector[z - w - 1] = true;
         }
-        // The w >= 0 check can never fail here because w only grows. The walk is limited only by i
-        // < 4.
-        for (int w = z + 1, i = 0; w >= 0 && i < 4; w++, i++)
+        // The walk stops at the grid's last row or after four rows.
+        for (int w = z + 1, i = 0; w < tileGenerator.levelVisuals.GetLength(1) && i < 4; w++, i++)
         {
             if (tileGenerator.levelVisuals[x + 1, w].Enemy != null)
             {
@@ -179,7 +178,7 @@ public class LaserBlock : MonoBehaviour
                 left.laserRight.SetActive(true);
                 for (int j = 0; j < xEffector.Length; j++) if (xEffector[j]) GlobalValues.MainValues.gameEvents.j[0, j + 2, z] = 6;
             }
-            else if (altLeft != left.altRight || !left.activeRight) left.SetStateLeft(false);
+            else if (altLeft != left.altRight || !left.activeRight) left.SetStateRight(false);
         }
         if (activeRight && right != null)
         {

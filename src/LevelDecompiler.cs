@@ -247,7 +247,7 @@ public class LevelDecompiler : MonoBehaviour
                     };
                     if (eventRowArguments.Length == 3)
                     {
-                        string[] ld = eventRowArguments[2].Split(new string[] { "/" }, StringSplitOptions.None);
+                        string[] ld = eventRowArguments[2].Split(new string[] { "/" }, StringSplitOptions.RemoveEmptyEntries);
                         theme.levelDesign = new LevelDesign[ld.Length];
                         for(int j = 0; j < ld.Length; j++)
                         {
@@ -273,11 +273,10 @@ public class LevelDecompiler : MonoBehaviour
                     }
                     themes = Editor1.AddTheme(themes, theme);
                     break;
-                // Filter event "2:tile:f1:f2…"; having no filter fields throws when index 2 is
-                // read.
+                // Filter event "2:tile:f1:f2…"; a filter with no effect has no fields.
                 case "2":
-                    string[] currentFilter = new string[] { eventRowArguments[2] };
-                    for (int j = 3; j < eventRowArguments.Length; j++)
+                    string[] currentFilter = new string[0];
+                    for (int j = 2; j < eventRowArguments.Length; j++)
                         currentFilter = GlobalValues.Methods.Append(currentFilter, eventRowArguments[j]);
                     filter = new FilterInfo(int.Parse(eventRowArguments[1]), currentFilter);
                     filters = GlobalValues.Methods.Append(filters, filter);
@@ -297,8 +296,8 @@ public class LevelDecompiler : MonoBehaviour
             // Length is raised to at least 5, so a header length of 2 gives 5 tiles.
             if (length < 5.0f) length = 5.0f;
             GlobalValues.MainValues.levelLength = length;
-            // Empty and "false" turn the portal off; any other text, including "0", turns it on.
-            GlobalValues.MainValues.startPortal = level[8] != "" && level[8] != "false";
+            // Empty, "0" and "false" turn the portal off; any other text turns it on.
+            GlobalValues.MainValues.startPortal = level[8] != "" && level[8] != "0" && level[8] != "false";
             portal.SetActive(GlobalValues.MainValues.startPortal);
             ui.gemsMax = byte.Parse(level[6]);
             ui.crownMax = byte.Parse(level[7]);

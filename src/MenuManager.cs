@@ -28,7 +28,7 @@ public class MenuManager : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        StartCoroutine(ShowMainButtons());
+        testAnim = StartCoroutine(ShowMainButtons());
     }
 
     // Update is called once per frame

@@ -78,7 +78,7 @@ public class TileGenerator : MonoBehaviour
                 levelVisuals[i, j] = new Storage();
             }
         }
-        Instantiate(ends[UnityEngine.Random.Range(0, ends.Length - 1)], new Vector3(0, 0, GlobalValues.MainValues.levelLength), Quaternion.identity, transform);
+        Instantiate(ends[UnityEngine.Random.Range(0, ends.Length)], new Vector3(0, 0, GlobalValues.MainValues.levelLength), Quaternion.identity, transform);
         creationStep = 29 + starterPos;
         RunTiles();
 
@@ -104,7 +104,7 @@ public class TileGenerator : MonoBehaviour
         starterPos = Mathf.RoundToInt(GlobalValues.MainValues.startPos);
         creationStep = 29 + starterPos;
 
-        Instantiate(ends[UnityEngine.Random.Range(0, ends.Length - 1)], new Vector3(0, 0, levelLength), Quaternion.identity, transform);
+        Instantiate(ends[UnityEngine.Random.Range(0, ends.Length)], new Vector3(0, 0, levelLength), Quaternion.identity, transform);
         RunTiles();
     }
 

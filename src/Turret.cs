@@ -106,7 +106,7 @@ public class Turret : MonoBehaviour
 
         if (falling)
         {
-            tileGenerator.levelVisuals[this.x + 1, z].Enemy = null;
+            tileGenerator.levelVisuals[this.x + 1, this.z].Enemy = null;
         }
 
         if(front != null)
@@ -271,6 +271,8 @@ public class Turret : MonoBehaviour
         // Waits a frame so every turret in the row has been SetUp before the lane is searched.
         yield return null;
         effector = new bool[11];
+        obstructed = false;
+        front = null;
 
         // Goes one cell left or right of x + 1 depending on inverse; for example x = 2, not
         // inverse, starts at 2.

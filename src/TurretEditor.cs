@@ -78,7 +78,7 @@ public class TurretEditor : MonoBehaviour
     public void SaveData()
     {
         // Written in the same "<i|n><t|f>_<group>_<offset>" form that Turret.SetUp reads back.
-        editor.levelData[x, y].enemyArgs = string.Format("{0}{1}_{2}_{3}", (inverse? "i": "n") , (active ? "t" : "f"),group,offSet);
+        editor.levelData[x, y].enemyArgs = string.Format("{0}{1}_{2}_{3}", (inverse? "i": "n") , (active ? "t" : "f"),group,offSet.ToString(GlobalValues.MainValues.GetCI()));
         
         // Lets the editor accept input again once the panel closes.
         editor.cantInteract = false;

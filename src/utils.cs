@@ -2,12 +2,13 @@ using UnityEngine;
 public class utils
 {
     /// <summary>
-    /// Uses the screen mouse position with z = 0, so a perspective camera maps it to its near
-    /// position, not a point on the scene.
+    /// The mouse's point on the scene plane, z = 0, whatever the camera's depth.
     /// </summary>
     public static Vector3 GetMouseWorldPostion()
     {
-        return GetMouseWorldPostionWithZ(Input.mousePosition,Camera.main);
+        Vector3 vec = GetMouseWorldPostionWithZ(Input.mousePosition,Camera.main);
+        vec.z = 0f;
+        return vec;
     }
     public static Vector3 GetMouseWorldPostionWithZ(Vector3 screenPosition, Camera worldCamera)
     {

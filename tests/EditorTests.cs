@@ -2,6 +2,7 @@
 // #1-#12, enemies #13-#21, items #22-#24, the first of each the eraser); the camera shows lane k
 // at mouse x 760 + 100k and row r at mouse y 40 + 100r while it stands at z 0.
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -26,6 +27,8 @@ namespace Tests
         }
         static void Click(Harness h, string tool, int row) => h.Do("click " + tool, At(2, row), "down", "run 0.02", "up", "run 0.02");
         static Editor1 Core(Harness h) => h.Get<Editor1>("Editor");
+        /// <summary>A culture that writes a comma before decimals.</summary>
+        static readonly CultureInfo Comma = new CultureInfo("") { NumberFormat = { NumberDecimalSeparator = "," } };
 
         [Fact]
         public void OpenNewGivesAnEmptyGridAndTheNextFreeFileWhileNoLevelAsksForOne()
@@ -87,7 +90,10 @@ namespace Tests
             Assert.False(Shown("TurretPanel"));
             h.Do("down", "run 0.02", "up", "run 0.02");
             Assert.True(Shown("TurretPanel"));
-            h.Do("type TurretGroup -2", "type TurretRange 40", "type TurretRange 12.5", "click TurretInverse", "click TurretActive", "click TurretSave");
+            h.Do("type TurretGroup -2", "type TurretRange 40", "type TurretRange 12.5", "click TurretInverse", "click TurretActive");
+            CultureInfo.CurrentCulture = Comma;
+            h.Do("click TurretSave");
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             Assert.Equal("if_0_12.5", Core(h).levelData[2, 3].enemyArgs);
             Assert.False(Core(h).cantInteract);
         }
@@ -187,17 +193,21 @@ namespace Tests
             Click(h, "FilterTool", 10);
             h.Do("click Negative", "type StartIntensity 40", "click NegativeDone", "click CloseFilter");
             h.Do("click SettingsButton", "type LevelName Saved", "click Portal", "click CloseSettings");
+            Core(h).filters[0].SetGrayScale(15, new Color(1, 0, 0, 0.5f), new Color(0, 1, 0, 0.25f));
             h.Answer(path);
+            CultureInfo.CurrentCulture = Comma;
             h.Do("click SaveAndPlay", "run 0.02");
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             Assert.Equal((1, path, false), (Loop.ActiveScene, GlobalValues.MainValues.levelPath, GlobalValues.MainValues.preview));
             string[] rows = Blocks(path)[2].Split(Environment.NewLine);
             Assert.Equal("0:0:Nan:Nan,0:0:Nan:Nan,1:64:n:nt_1_0,0:0:Nan:Nan,0:0:Nan:Nan", rows[3]);
-            Assert.Equal("1:-1,0:0,0;1:8,1:0,0;2:10:10,2/0.4/0", Blocks(path)[1]);
+            Assert.Equal("1:-1,0:0,0;1:8,1:0,0;2:10:15,0/1,0,0,0.5/0,1,0,0.25:10,2/0.4/0", Blocks(path)[1]);
 
             h.Load(2).Do("run 0.05", "click SettingsButton");
             var core = Core(h);
             Assert.Equal((1, 64, "nt_1_0", 100), (core.levelData[2, 3].ID, core.levelData[2, 3].enemyID, core.levelData[2, 3].enemyArgs, core.levelData[0, 0].enemyID));
             Assert.Equal((8, 1, 10, 40), (core.themes[1].Tile, (int)core.themes[1].ThemeID, core.filters[0].Tile, core.filters[0].sNegativeIntensity));
+            Assert.Equal((15f, 50, 25), (core.filters[0].endGrayScale + 10, core.filters[0].sGrayScaleIntensity, core.filters[0].eGrayScaleIntensity));
             Assert.Equal("Saved", h.Get<UnityEngine.UI.InputField>("LevelName").text);
             Assert.True(Shown("Checkmark"));
             Assert.Equal(new[] { "Tile1(Clone)", "Tile1(Clone)", "Enemy64(Clone)", "Item100(Clone)", "ThemeMarker(Clone)", "FilterMarker(Clone)" }.OrderBy(n => n),

@@ -148,12 +148,16 @@ namespace Tests
         [Theory]
         [InlineData(-0.6f, false)]
         [InlineData(-0.8f, true)]
+        [InlineData(-3.4f, true)]
         public void ABallOverhangingGroundBySizeIsHeld(float x, bool falls)
         {
             using var h = Plain(Rows(60).Select((r, z) => z >= 20 ? "0,0,1,1,0" : r).ToArray());
+            string errors = "";
+            Application.logMessageReceived += (text, stack, type) => errors += type == LogType.Exception ? text : "";
             Ball(h).transform.position = new Vector3(x, 0, 2);
             h.Do("run 3");
             Assert.Equal(falls, GlobalValues.MainValues.loose);
+            Assert.Equal("", errors);
         }
 
         [Fact]
@@ -178,7 +182,7 @@ namespace Tests
         [Fact]
         public void ThemesAndFiltersSwitchAtTheirRowsWhateverTheirOrderInTheFileAndAgainOnRetry()
         {
-            using (var h = Plain(Rows(60), "1:30,2:0,0;1:-1,0:0,0;1:10,1:0,0;2:10:20,4/0.5/1;2:5:8,4/1/0"))
+            using (var h = Plain(Rows(60), "1:30,2:;1:-1,0:0,0;1:10,1:0,0;2:10:20,4/0.5/1;2:5:8,4/1/0;2:7"))
             {
                 Assert.Contains("current = 1", h.Do("run 1.5", "inspect Level"));
                 Assert.Equal(0.625f, h.Get<FilterManager>("Level").scanLines[0], 3);

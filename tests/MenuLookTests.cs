@@ -120,7 +120,7 @@ namespace Tests
             float first = e.GetAnimationEasing(0, 420, 0.25f + 0.07f), second = e.GetAnimationEasing(0, 420, 0.25f + 0.14f + 0.035f);
             Assert.Equal(449.4f, first, 1);
             Assert.InRange(second, 420.1f, first - 20);
-            Assert.Equal(420, e.GetAnimationEasing(0, 420, 0.5f));
+            Assert.Equal(420, e.GetAnimationEasing(0, 420, 0.6f));
         }
 
         [Fact]

@@ -83,8 +83,9 @@ namespace Tests
         public void APlateSwitchesItsGroupsDoorsLasersAndTurretsAndABeamKills()
         {
             using var h = Play(0, (4, "0,1,1:65:n:af_2,1,0"), (10, "0,1,1:67:n:2_t,1,0"), (14, "0,1:66:n:2_ta/2_ta/0_ta,1,1:66:n:2_ta/2_ta/0_ta,0"),
-                (18, "0,1,1,1,1:64:n:nt_2_15"), (24, "0,1,1:65:n:at_3,1,0"), (30, "0,1,1,1,1:64:n:nf_3_15"));
+                (18, "0,1,1,1,1:64:n:nt_2_15"), (24, "0,1,1:65:n:at_3,1,0"), (28, "1:67:n:2_t,1,1,1,0"), (30, "0,1,1,1,1:64:n:nf_3_15"));
             h.Do("run 0.1");
+            var door = Cell(h, 0, 28).Enemy.GetComponent<DoorGate>();
             Assert.Equal(("005550", "005650"), (Row(h, 10), Row(h, 14)));
             Assert.True(Shown("DoorBeam") && Shown("LeftBeam"));
             To(h, 5);
@@ -93,6 +94,7 @@ namespace Tests
             Assert.Equal((1, true), (Cell(h, 2, 4).Enemy.GetComponent<AudioSource>().playCount, Shown("PlateDown")));
             h.Do("run 5");
             Assert.True(GlobalValues.MainValues.loose && Shown("TurretBeam"));
+            Assert.False(door.active);
             Assert.Equal("666665", Row(h, 30));
             Assert.InRange(Ball(h).transform.position.z, 29.4f, 29.6f);
         }
@@ -128,7 +130,7 @@ namespace Tests
         [Fact]
         public void BlocksFallMoveByAMarkerOrByThemselvesCarryWhatStandsOnThemAndLeaveNoGroundBehind()
         {
-            using (var h = Play(0, Enumerable.Range(25, 10).Select(z => (z, "0,0,9,0,0")).Concat(new[] { (10, "0,1,9,1,0"), (11, "0,1,9,1,0"),
+            using (var h = Play(0, Enumerable.Range(25, 10).Select(z => (z, "0,0,9,0,0")).Concat(new[] { (10, "0,1,9,1,0"), (11, "0,1,9,9:64:n:nf_0_0,0"),
                 (15, "0,1,12:104,12,0"), (16, "0,0,12,12:100,0"), (17, "0,0,12,12:67:n:2_f,0"), (22, "0,15,15:110,0,0"), (23, "0,15,15,0,0"), (24, "0,15:67:n:2_f,15,0,0") }).ToArray()))
             {
                 string Ground(int row)
@@ -143,6 +145,7 @@ namespace Tests
                 Assert.Equal("0011100 0001100 000030 000505", Ground(15) + " " + Ground(16) + " " + Row(h, 16) + " " + Row(h, 17));
                 To(h, 12);
                 Assert.True(groups[0].transform.position.y < 0);
+                Assert.False(Cell(h, 3, 11).Enemy);
                 Assert.Equal("Cracked", groups[0].GetComponentInChildren<MeshRenderer>().sharedMaterial.name);
                 To(h, 15);
                 Assert.Equal("0011000 0011000 000300 005050 000000", Ground(15) + " " + Ground(16) + " " + Row(h, 16) + " " + Row(h, 17) + " " + Row(h, 15));
@@ -163,13 +166,19 @@ namespace Tests
                 h.Do("run 3");
                 Assert.Equal("1", h.Get<Text>("GemsAmount").text);
             }
+            using (var h = Play(0, (14, "0,1,12,12,0"), (15, "0,1:1,12:105,12:64:n:nf_4_30,0"), (16, "0,1,12,12,0"), (18, "0,1,1:65:n:at_4,1,0")))
+            {
+                // The turret, blocked by the spike in its row, is carried a row on; the plate then makes it fire to the edge.
+                To(h, 18.2f);
+                Assert.Equal("666650", Row(h, 16));
+            }
         }
 
         [Fact]
         public void ArgsSetEachSwitchsSideGroupStateLookAndReach()
         {
             using var h = Play(0, (20, "0,1,1,1,1:64:n:it_3_12.5"), (12, "1:65:n:bt_2,1,1,1:66:n:1_ta/2_fb/0_tb,1:67:n:2_f"),
-                (14, "0,1,29:0:Nan,1,0"));
+                (14, "0,1,29:0:Nan,1,0"), (16, "0,1,29:0:1_tft/0_t,1,0"));
             h.Do("run 0.05");
             var turret = Cell(h, 4, 20).Enemy.GetComponent<Turret>();
             var plate = Cell(h, 0, 12).Enemy.GetComponent<ButtonPlate>();
@@ -180,6 +189,7 @@ namespace Tests
             Assert.Equal((false, true, true, false), (laser.altLeft, laser.altRight, laser.altFront, laser.laserB.activeSelf));
             Assert.False(Cell(h, 4, 12).Enemy.GetComponent<DoorGate>().active);
             Assert.Equal(3, h.Get<Transform>("ExtendTile(Clone)").GetComponentsInChildren<ExtendTileObject>().Length);
+            Assert.Equal(1, Ball(h).i[5, 17]);
             To(h, 7.4f);
             Assert.False(turret.ready);
             To(h, 8.3f);
@@ -190,11 +200,20 @@ namespace Tests
         public void BeamsRunToTheEdgeOrBetweenFacingTurretsStopAtAnObstacleAndJoinLasersInALane()
         {
             using var h = Play(0, (20, "1:64:n:it_0_30,1,1,1,1:64:n:nt_0_30"), (22, "1,1:1,1,1,1:64:n:nt_0_30"), (24, "1:64:n:nt_0_30,1,1,1,0"),
-                (26, "0,1:66:n:0_fa/0_fa/0_ta,1,1,0"), (29, "0,1:66:n:0_fa/0_fa/0_ta,1,1,0"));
+                (26, "0,1:66:n:0_fa/0_fa/0_ta,1,1,0"), (29, "0,1:66:n:0_fa/0_fa/0_ta,1,1,0"), (10, "1:66:n:0_fa/0_ta/0_fa,1,1:66:n:0_ta/0_ta/0_fa,1,1:66:n:0_tb/0_fa/0_fa"));
             h.Do("run 0.3");
+            Assert.Equal("056505", Row(h, 10));
             Assert.Equal(("056665", "005005", "650000"), (Row(h, 20), Row(h, 22), Row(h, 24)));
             Assert.Equal((6, 6, 0, 0), (Ball(h).j[0, 2, 24], Ball(h).j[0, 0, 24], Ball(h).j[0, 8, 20], Ball(h).j[0, 8, 22]));
             Assert.Equal(("005000", "006000", "006000", "005000"), (Row(h, 26), Row(h, 27), Row(h, 28), Row(h, 29)));
+            using (var end = new Harness())
+            {
+                // A laser block on a row less than four rows before the grid's last one.
+                end.Save(Enumerable.Range(0, 8190).Select(z => z == 8188 ? "0,1:66:n:0_ta/0_ta/0_ta,1,1,0" : "0,1,1,1,0").ToArray());
+                GlobalValues.MainValues.startPos = 8180;
+                end.Load(1).Do("run 0.1");
+                Assert.Equal("005000", Row(end, 8188));
+            }
         }
     }
 }
