@@ -260,6 +260,9 @@ namespace UnityEngine
                 }
                 object y = top.Current;
                 if (y is IEnumerator nested) { c.stack.Push(nested); c.wait = null; c.waitFrame = frame - 1; continue; }
+                // Waiting coroutines resume in the order they yielded.
+                coroutines.Remove(c);
+                coroutines.Add(c);
                 c.wait = y;
                 c.waitFrame = frame;
                 if (y is WaitForSeconds w) c.resumeAt = Time.time + w.seconds;
