@@ -69,8 +69,7 @@ public struct DropEasing
         if (n <= nMax)
         {
             var stn = tn - Sn;
-            var newPos = Lerp(startPos, endPos, InverseLerp(0, distancing, tm)) + (dir) * stn * (v - (gravity * stn / 2));
-            return newPos;
+            return Lerp(startPos, endPos, InverseLerp(0, distancing, tm)) + dir * stn * (v - (gravity * stn / 2));
         }
         else
             return Lerp(startPos, endPos, InverseLerp(0, distancing, tm));

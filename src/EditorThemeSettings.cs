@@ -96,9 +96,9 @@ public class EditorThemeSettings : MonoBehaviour
         {
             if (editorCore.themes[i].Tile == editingCapsule)
             {
-                // Parsing the formatted int throws for values outside 0 to 255, and choosing a
+                // The checked conversion throws for values outside 0 to 255, and choosing a
                 // theme resets the section's level design to a single LevelDesign.New(0,0).
-                editorCore.themes[i].ThemeID = byte.Parse($"{Theme}");
+                editorCore.themes[i].ThemeID = checked((byte)Theme);
                 editorCore.themes[i].levelDesign = new LevelDesign[] { LevelDesign.New(0,0) };
                 designEditor.UpdateTheme(Theme, i);
             }

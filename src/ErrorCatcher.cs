@@ -42,7 +42,6 @@ public class ErrorCatcher : MonoBehaviour
             completeLog += "\nErrorSplit--\n" + condition + "\n" + stackTrace;
 
             if (GlobalValues.MainValues.useDebugger) Alert("An Unexpected error has occurred.", s);
-            return;
         }
     }
 

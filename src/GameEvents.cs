@@ -485,7 +485,7 @@ public class GameEvents : MonoBehaviour
             CheckInteractiveGround(x-1, z);
             if (safes.Contains(i[x - 1, z]))
             {
-                Safe = true; ;
+                Safe = true;
             }
             // Ground column x-1 maps to hazard column (x-1)+2.
             CheckEnemies(x + 1, z);

@@ -260,11 +260,11 @@ public class LaserBlock : MonoBehaviour
         for (int i = 0; i < data.Length; i++)
             states[i] = data[i].Split('_')[1];
         activeLeft = states[0][0].Equals('t');
-        altLeft = states[0][1].Equals('a') ? false : true;
+        altLeft = !states[0][1].Equals('a');
         activeRight = states[1][0].Equals('t');
-        altRight = states[1][1].Equals('a') ? false : true;
+        altRight = !states[1][1].Equals('a');
         activeFront = states[2][0].Equals('t');
-        altFront = states[2][1].Equals('a') ? false : true;
+        altFront = !states[2][1].Equals('a');
 
         // Exactly one of each pair is shown, so each side shows its default or its alternate
         // model.

@@ -25,15 +25,15 @@ public class LevelDesignEditor : MonoBehaviour
         {
             foreach (Transform child in optionList.transform)
                 Destroy(child.gameObject);
-            // A "Default" button with design 0 is always added first; byte.Parse throws when
-            // optionID is above 255.
-            Instantiate(buttonReference, optionList.transform).GetComponent<DesignSelectorButtonManager>().SetInfo(byte.Parse(string.Format("{0}", optionID)), 0, capsuleID, "Default");
+            // A "Default" button with design 0 is always added first; the checked conversion throws
+            // when optionID is above 255.
+            Instantiate(buttonReference, optionList.transform).GetComponent<DesignSelectorButtonManager>().SetInfo(checked((byte)optionID), 0, capsuleID, "Default");
             DesignCapsule[] dc = settings[optionID].options;
             foreach(DesignCapsule capsule in dc)
             {
                 // Only designs that list the current theme are offered.
                 if(capsule.allowedThemes.Contains(currentThemeID))
-                    Instantiate(buttonReference, optionList.transform).GetComponent<DesignSelectorButtonManager>().SetInfo(byte.Parse(string.Format("{0}", optionID)), capsule.DesignID, capsuleID, capsule.capsuleName);
+                    Instantiate(buttonReference, optionList.transform).GetComponent<DesignSelectorButtonManager>().SetInfo(checked((byte)optionID), capsule.DesignID, capsuleID, capsule.capsuleName);
             }
         }
     }

@@ -24,9 +24,7 @@ public class MenuColors : MonoBehaviour
     {
         Color fog = Color.HSVToRGB(Random.Range(0f, 1), fogSaturation, fogValue);
         RenderSettings.fogColor = fog;
-
-        Color backgr = fog;
-        effectCamera.backgroundColor = backgr;
+        effectCamera.backgroundColor = fog;
 
         cubes.SetColor("_EmisColor", Color.HSVToRGB(Random.Range(0f, 1), cubesSaturation, cubesValue));
     }

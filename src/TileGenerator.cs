@@ -530,8 +530,8 @@ public class TileGenerator : MonoBehaviour
                 }
 
                 Sliding slide1 = parent1.gameObject.AddComponent<Sliding>();
-                // Works out to 4 - right, which is always between 0 and 4, so Byte.Parse succeeds.
-                slide1.steps = Byte.Parse(((right - 4) * -1).ToString());
+                // right is always between 0 and 4, so steps is too.
+                slide1.steps = (byte)(4 - right);
                 slide1.r = true;
 
 

@@ -13,7 +13,6 @@ public class ToCurve : MonoBehaviour
 
         float i = 1 / g;   
         float j = Mathf.Clamp(b, 0, 1);
-        float r = c;    
         // This small epsilon keeps the divisions finite when x meets j or j reaches 0 or 1.
         float s = 0.00001f;
         
@@ -35,7 +34,7 @@ public class ToCurve : MonoBehaviour
             z = 1 - (Mathf.Pow(1f / (1 - j + s), g - 1f) * Mathf.Pow(1 - x, g));
         }
         
-        t = r > 0 ? (r * z + (1 - r) * v) : ((-r) * y + (1 + r) * v);
+        t = c > 0 ? (c * z + (1 - c) * v) : ((-c) * y + (1 + c) * v);
         // NaN falls back to 0, so callers always get a number.
         return float.IsNaN(t) ? 0f : t;
     }

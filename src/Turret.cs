@@ -147,7 +147,7 @@ public class Turret : MonoBehaviour
                         lastPos = transform.position;     
                         yield return null;
                     }
-                    SetState(active, false, !(front != null));     //le hacemos Update al estado, con la opcion de animaciones
+                    SetState(active, false, front == null);     //le hacemos Update al estado, con la opcion de animaciones
                 }
             }
         }
@@ -171,7 +171,7 @@ public class Turret : MonoBehaviour
             }
             
             yield return null;
-            SetState(active, false, !(front != null));             //le hacemos Update al estado, con la opcion de animaciones
+            SetState(active, false, front == null);             //le hacemos Update al estado, con la opcion de animaciones
         }
 
         yield return null; //esperamos un frame, los 2 sig son para evitar que se buguie al estar activo con el que esta adelante

@@ -1,4 +1,3 @@
-using System.Linq.Expressions;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -40,7 +39,6 @@ public class UIController : MonoBehaviour
     [Space]
     public Animator anim;
     private float progress;
-    private AnimationCurve asd;
 
 	void Start()
 	{
@@ -67,7 +65,7 @@ public class UIController : MonoBehaviour
                 // progress * 4 plays the whole intro in a quarter second, then Update turns off.
                 anim.Play("UI_Start", 0, progress * 4);
 
-                if (progress > (1 / (float)4))
+                if (progress > 0.25f)
                 {
                     enabled = false;
                 }
@@ -76,7 +74,7 @@ public class UIController : MonoBehaviour
             {
                 // Lerp with t = 1 always gives 2.25, so on a win counting starts at 2.5 s.
                 float timing1 = Mathf.Lerp(1f, 2.25f, 1f);
-                timing1 += (float)0.25f; // tiempo para contar los crowns y los gems
+                timing1 += 0.25f; // tiempo para contar los crowns y los gems
 
                 // The first 3/8 of UI_Win runs over the first 0.75 s while the percentage counts
                 // from 1 s to 2.25 s.
@@ -111,7 +109,7 @@ public class UIController : MonoBehaviour
             {
                 // A lower percentage ends the count earlier, for example 40% gives 1.5 s and gem
                 // counting starts at 1.75 s.
-                float timing1 = Mathf.Lerp(1f, 2.25f, (float)percentage / 100f);
+                float timing1 = Mathf.Lerp(1f, 2.25f, percentage / 100f);
 
                 timing1 += 0.25f; // tiempo para contar los crowns y los gems
 
@@ -121,7 +119,7 @@ public class UIController : MonoBehaviour
 
                 // Percent and slider stop at the reached percentage, not at 100.
                 finalPercentage.text = (Mathf.Clamp(Mathf.InverseLerp(1f, 2.25f, progress) * 100, 0, percentage)).ToString("0") + "%";
-                finalProgress.value = Mathf.Clamp(Mathf.InverseLerp(1f, 2.25f, progress), 0, (float)percentage / 100f);
+                finalProgress.value = Mathf.Clamp(Mathf.InverseLerp(1f, 2.25f, progress), 0, percentage / 100f);
 
                 gemsAmount.text = (Mathf.Clamp(Mathf.InverseLerp(timing1, timing1 + 1, progress) * gemsMax, 0, gems)).ToString("0");
             }
@@ -170,7 +168,7 @@ public class UIController : MonoBehaviour
 		}
         // Only exactly 100 counts as a win (type 2); anything else plays the lose sequence (type
         // 3).
-        executionType = byte.Parse(percent == 100 ? "2" : "3");
+        executionType = (byte)(percent == 100 ? 2 : 3);
 		crown3.SetActive(crowns >= 3);
 
         progress = 0;
