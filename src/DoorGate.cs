@@ -38,15 +38,15 @@ public class DoorGate : MonoBehaviour
     void SetState(bool state)
     {
         // Column x+3 gets 5 while active and 0 otherwise.
-        GlobalValues.MainValues.gameEvents.j[0, x + 3, z] = (byte)((state) ? 5 : 0);
+        GlobalValues.MainValues.gameEvents.enemyCollisions[0, x + 3, z] = (byte)((state) ? 5 : 0);
         LaserIndicator.SetActive(state);
     }
 
     public void DynamicUpdate(bool falling, int x, int z)
     {
         // Clears the old edge cells before moving so no stale cells remain.
-        GlobalValues.MainValues.gameEvents.j[0, this.x + 2, this.z] = 0;
-        GlobalValues.MainValues.gameEvents.j[0, this.x + 4, this.z] = 0;
+        GlobalValues.MainValues.gameEvents.enemyCollisions[0, this.x + 2, this.z] = 0;
+        GlobalValues.MainValues.gameEvents.enemyCollisions[0, this.x + 4, this.z] = 0;
 
         SetState(false);
 
@@ -61,8 +61,8 @@ public class DoorGate : MonoBehaviour
         // Writes one frame later than this frame's clears.
         yield return null;
 
-        GlobalValues.MainValues.gameEvents.j[0, this.x + 2, this.z] = 5;
-        GlobalValues.MainValues.gameEvents.j[0, this.x + 4, this.z] = 5;
+        GlobalValues.MainValues.gameEvents.enemyCollisions[0, this.x + 2, this.z] = 5;
+        GlobalValues.MainValues.gameEvents.enemyCollisions[0, this.x + 4, this.z] = 5;
 
         SetState(active);
     }

@@ -91,15 +91,15 @@ public class ExtendTile : MonoBehaviour
 
         // Marks the base three cells from x to x + 2 in row z, then each enabled slot shifted by
         // its line's offsets; all indexes must fit in the gameEvents grid.
-        gameEvents.i[x, z] = 1;
-        gameEvents.i[x + 1, z] = 1;
-        gameEvents.i[x + 2, z] = 1;
+        gameEvents.groundCollisions[x, z] = 1;
+        gameEvents.groundCollisions[x + 1, z] = 1;
+        gameEvents.groundCollisions[x + 2, z] = 1;
 
         foreach(ExtensionLine line in poses)
         {
-            if(line.slotA) gameEvents.i[x + line.offSetX, z + line.offSetZ] = 1;
-            if (line.slotB) gameEvents.i[x + 1 + line.offSetX, z + line.offSetZ] = 1;
-            if (line.slotC) gameEvents.i[x + 2 + line.offSetX, z + line.offSetZ] = 1;
+            if(line.slotA) gameEvents.groundCollisions[x + line.offSetX, z + line.offSetZ] = 1;
+            if (line.slotB) gameEvents.groundCollisions[x + 1 + line.offSetX, z + line.offSetZ] = 1;
+            if (line.slotC) gameEvents.groundCollisions[x + 2 + line.offSetX, z + line.offSetZ] = 1;
         }
     }
 

@@ -45,11 +45,11 @@ public class GameEvents : MonoBehaviour
     public MeshRenderer rend;
 
     //----- COLLISIONS
-    [HideInInspector] public byte[,] i;
-    [HideInInspector] public byte[,] iBackup;
+    [HideInInspector] public byte[,] groundCollisions;
+    [HideInInspector] public byte[,] groundCollisionsBackup;
 
-    [HideInInspector] public byte[,,] j;
-    [HideInInspector] public byte[,,] jBackup;
+    [HideInInspector] public byte[,,] enemyCollisions;
+    [HideInInspector] public byte[,,] enemyCollisionsBackup;
 
 
     /// <summary>
@@ -86,9 +86,9 @@ public class GameEvents : MonoBehaviour
         StartPos = transform.position;
         ct.StartPlay(false);
     }
-    public void SetTheme(ThemeCapsule[] a)
+    public void SetTheme(ThemeCapsule[] themes)
     {
-        themes = a;
+        this.themes = themes;
         themeManager.CompleteChange(themes[0]);
     }
     public void RestartTheme()
@@ -98,24 +98,24 @@ public class GameEvents : MonoBehaviour
         Safe = true;
     }
 
-    public void SetCollisions(byte [,] a, byte [,,] b)
+    public void SetCollisions(byte [,] groundData, byte [,,] enemyData)
     {
-        i = new byte[a.GetLength(0), a.GetLength(1)];
-        iBackup = new byte[a.GetLength(0), a.GetLength(1)];
-        for (int x = 0; x < a.GetLength(0); x++)
+        groundCollisions = new byte[groundData.GetLength(0), groundData.GetLength(1)];
+        groundCollisionsBackup = new byte[groundData.GetLength(0), groundData.GetLength(1)];
+        for (int x = 0; x < groundData.GetLength(0); x++)
         {
-            for(int z = 0; z < a.GetLength(1); z++)
+            for(int z = 0; z < groundData.GetLength(1); z++)
             {
-                i[x, z] = a[x, z];
-                iBackup[x, z] = a[x, z];
+                groundCollisions[x, z] = groundData[x, z];
+                groundCollisionsBackup[x, z] = groundData[x, z];
             }
         }
 
         // The start cell is always made solid ground, so the ball cannot fall on the first frame.
-        if(iBackup[2, 2] == 0)
+        if(groundCollisionsBackup[2, 2] == 0)
         {
-            i[2, 2] = 1;
-            iBackup[2, 2] = 1;
+            groundCollisions[2, 2] = 1;
+            groundCollisionsBackup[2, 2] = 1;
         }
         // With a start portal, the ball begins inside a pad-style jump with its renderer hidden.
         if(GlobalValues.MainValues.startPortal)
@@ -126,16 +126,16 @@ public class GameEvents : MonoBehaviour
         }
         // The caller's array becomes the backup itself rather than a copy. It must not be changed
         // afterwards, or RestoreCollisions will restore the changed values.
-        jBackup = b;
+        enemyCollisionsBackup = enemyData;
 
-        j = new byte[jBackup.GetLength(0), jBackup.GetLength(1), jBackup.GetLength(2)];
-        for (int x = 0; x < jBackup.GetLength(0); x++)
+        enemyCollisions = new byte[enemyCollisionsBackup.GetLength(0), enemyCollisionsBackup.GetLength(1), enemyCollisionsBackup.GetLength(2)];
+        for (int x = 0; x < enemyCollisionsBackup.GetLength(0); x++)
         {
-            for (int z = 0; z < jBackup.GetLength(1); z++)
+            for (int z = 0; z < enemyCollisionsBackup.GetLength(1); z++)
             {
-                for (int h = 0; h < jBackup.GetLength(2); h++)
+                for (int h = 0; h < enemyCollisionsBackup.GetLength(2); h++)
                 {
-                    j[x, z, h] = jBackup[x, z, h];
+                    enemyCollisions[x, z, h] = enemyCollisionsBackup[x, z, h];
                 }
             }
         }
@@ -171,7 +171,7 @@ public class GameEvents : MonoBehaviour
         }
         else
         {
-            CurrentBallPoss = transform.position.z;
+            currentBallPos = transform.position.z;
             if (Safe)
             {
                 // The hazard grid's columns sit two to the right of the ground grid's columns. The
@@ -202,34 +202,34 @@ public class GameEvents : MonoBehaviour
 
     }
 
-    float CurrentBallPoss;
+    float currentBallPos;
     private void CheckTheme()
     {
         for(int i = 0; i < themes.Length; i++)
         {
             // A theme switches when the ball crosses its Tile between the previous frame and this
             // one. Landing exactly on Tile does not trigger the switch.
-            if (lastBallPos < themes[i].Tile && CurrentBallPoss > themes[i].Tile)
+            if (lastBallPos < themes[i].Tile && currentBallPos > themes[i].Tile)
                 themeManager.CompleteChange(themes[i]);
         }
     }
 
     public void RestoreCollisions()
     {
-        for (int x = 0; x < iBackup.GetLength(0); x++)
+        for (int x = 0; x < groundCollisionsBackup.GetLength(0); x++)
         {
-            for (int z = 0; z < iBackup.GetLength(1); z++)
+            for (int z = 0; z < groundCollisionsBackup.GetLength(1); z++)
             {
-                i[x, z] = iBackup[x, z];
+                groundCollisions[x, z] = groundCollisionsBackup[x, z];
             }
         }
-        for (int x = 0; x < jBackup.GetLength(0); x++)
+        for (int x = 0; x < enemyCollisionsBackup.GetLength(0); x++)
         {
-            for (int z = 0; z < jBackup.GetLength(1); z++)
+            for (int z = 0; z < enemyCollisionsBackup.GetLength(1); z++)
             {
-                for (int h = 0; h < jBackup.GetLength(2); h++)
+                for (int h = 0; h < enemyCollisionsBackup.GetLength(2); h++)
                 {
-                    j[x, z, h] = jBackup[x, z, h];
+                    enemyCollisions[x, z, h] = enemyCollisionsBackup[x, z, h];
                 }
             }
         }
@@ -258,29 +258,29 @@ public class GameEvents : MonoBehaviour
 
     private void CheckInteractiveGround(int checkX, int checkY)
     {
-        if(checkX >=0 && checkX <= 6 && checkY >=0 && checkY <= i.GetLength(1) - 1)
+        if(checkX >=0 && checkX <= 6 && checkY >=0 && checkY <= groundCollisions.GetLength(1) - 1)
         {
             // Pad, fragile and moving tiles become plain ground (1) once fired, so each fires only
-            // once per attempt. RestoreCollisions brings them back from iBackup.
-            if (i[checkX, checkY] == 2)
+            // once per attempt. RestoreCollisions brings them back from groundCollisionsBackup.
+            if (groundCollisions[checkX, checkY] == 2)
             {
                 isJumping = 1;
                 sounds[0].Play();
                 jumpStart = transform.position.z;
 
                 tg.levelVisuals[checkX, checkY].Tile.GetComponent<JumpPad>().Trigger();
-                i[checkX, checkY] = 1;
+                groundCollisions[checkX, checkY] = 1;
             }
-            else if (i[checkX, checkY] == 3)
+            else if (groundCollisions[checkX, checkY] == 3)
             {
                 tg.levelVisuals[checkX, checkY].Tile.GetComponent<FragileTile>().Activate();
-                i[checkX, checkY] = 1;
+                groundCollisions[checkX, checkY] = 1;
             }
-            else if (i[checkX, checkY] == 4)
+            else if (groundCollisions[checkX, checkY] == 4)
             {
                 sounds[5].Play();
                 tg.levelVisuals[checkX, checkY].Tile?.GetComponentInParent<ManagerDynamicGroups>()?.TriggerGroup(this,checkY,transform);
-                i[checkX, checkY] = 1;
+                groundCollisions[checkX, checkY] = 1;
             }
         }
     }
@@ -291,24 +291,24 @@ public class GameEvents : MonoBehaviour
 
         Vector3 ballPos = transform.position;
 
-        // j is indexed [height layer, column, row]. A pickup or hazard only reacts when the ball
-        // is at the same jumpingHeight layer.
-        if (checkX >= 0 && checkX <= 10 && checkY >= 0 && checkY < j.GetLength(2) && j[jumpingHeight,checkX,checkY] != 0)
+        // enemyCollisions is indexed [height layer, column, row]. A pickup or hazard only reacts
+        // when the ball is at the same jumpingHeight layer.
+        if (checkX >= 0 && checkX <= 10 && checkY >= 0 && checkY < enemyCollisions.GetLength(2) && enemyCollisions[jumpingHeight,checkX,checkY] != 0)
         {
-            if (j[jumpingHeight, checkX, checkY] == 5 && !Invencible)
+            if (enemyCollisions[jumpingHeight, checkX, checkY] == 5 && !Invencible)
             {
                 sounds[2].Play();
                 GlobalValues.InvokeEvents.CameraShake.SetShake(4, 0.75f, 1);
                 Safe = false;
             }
-            else if (j[jumpingHeight, checkX, checkY] == 6 && !Invencible)
+            else if (enemyCollisions[jumpingHeight, checkX, checkY] == 6 && !Invencible)
             {
                 sounds[2].Play();
 
                 GlobalValues.InvokeEvents.CameraShake.SetShake(4, 0.75f, 1);
                 Safe = false;
             }
-            else if (j[jumpingHeight, checkX, checkY] == 2)
+            else if (enemyCollisions[jumpingHeight, checkX, checkY] == 2)
             {
                 flyEffect.SetActive(true);
                 isJumping = 2;
@@ -316,52 +316,52 @@ public class GameEvents : MonoBehaviour
 
                 jumpStart = ballPos.z;
             }
-            else if (j[jumpingHeight, checkX, checkY] == 3)
+            else if (enemyCollisions[jumpingHeight, checkX, checkY] == 3)
             {
                 sounds[3].Play();
                 gems++;
                 // Collected pickups are cleared so they count once. RestoreCollisions restores
-                // them from jBackup.
-                j[jumpingHeight, checkX, checkY] = 0;
+                // them from enemyCollisionsBackup.
+                enemyCollisions[jumpingHeight, checkX, checkY] = 0;
                 // checkX-2 converts a hazard column back into a tile visual column.
                 if(tg.levelVisuals[checkX - 2, checkY].Enemy != null && tg.levelVisuals[checkX - 2, checkY].Enemy.GetComponentInParent<PickUpActivator>()!=null)
                 {
                     tg.levelVisuals[checkX - 2, checkY].Enemy.GetComponentInParent<PickUpActivator>().Trigger();
                 }
             }
-            else if (j[jumpingHeight, checkX, checkY] == 4)
+            else if (enemyCollisions[jumpingHeight, checkX, checkY] == 4)
             {
                 sounds[4].Play();
 
                 crowns++;
-                j[jumpingHeight, checkX, checkY] = 0;
+                enemyCollisions[jumpingHeight, checkX, checkY] = 0;
             }
-            else if (j[jumpingHeight, checkX, checkY] == 8)
+            else if (enemyCollisions[jumpingHeight, checkX, checkY] == 8)
             {
                 tg.levelVisuals[checkX - 2, checkY].Tile?.GetComponentInParent<ManagerDynamicGroups>()?.TriggerGroup(-1,0,this,checkY,checkX);
             }
-            else if (j[jumpingHeight, checkX, checkY] == 9)
+            else if (enemyCollisions[jumpingHeight, checkX, checkY] == 9)
             {
                 if (tg.levelVisuals[checkX - 2, checkY].Tile != null && tg.levelVisuals[checkX - 2, checkY].Tile.GetComponentInParent<ManagerDynamicGroups>() != null)
                 {
                     tg.levelVisuals[checkX - 2, checkY].Tile.GetComponentInParent<ManagerDynamicGroups>().TriggerGroup(0,1,this, checkY, checkX);
                 }
             }
-            else if (j[jumpingHeight, checkX, checkY] == 10)
+            else if (enemyCollisions[jumpingHeight, checkX, checkY] == 10)
             {
                 if (tg.levelVisuals[checkX - 2, checkY].Tile != null && tg.levelVisuals[checkX - 2, checkY].Tile.GetComponentInParent<ManagerDynamicGroups>() != null)
                 {
                     tg.levelVisuals[checkX - 2, checkY].Tile.GetComponentInParent<ManagerDynamicGroups>().TriggerGroup(1,0,this, checkY, checkX);
                 }
             }
-            else if (j[jumpingHeight, checkX, checkY] == 11)
+            else if (enemyCollisions[jumpingHeight, checkX, checkY] == 11)
             {
                 if (tg.levelVisuals[checkX - 2, checkY].Tile != null && tg.levelVisuals[checkX - 2, checkY].Tile.GetComponentInParent<ManagerDynamicGroups>() != null)
                 {
                     tg.levelVisuals[checkX - 2, checkY].Tile.GetComponentInParent<ManagerDynamicGroups>().TriggerGroup(0,-1,this, checkY, checkX);
                 }
             }
-            else if (j[jumpingHeight,checkX,checkY] == 12)
+            else if (enemyCollisions[jumpingHeight,checkX,checkY] == 12)
             {
                 if (tg.levelVisuals[checkX - 2, checkY].Tile != null && tg.levelVisuals[checkX - 2, checkY].Enemy.GetComponentInParent<ButtonPlate>() != null)
                 {
@@ -446,10 +446,10 @@ public class GameEvents : MonoBehaviour
         if (!Invencible)
         {
                 
-            if (checkX >= 0 && checkX <= 6 && checkY >= 0 && checkY < i.GetLength(1))
+            if (checkX >= 0 && checkX <= 6 && checkY >= 0 && checkY < groundCollisions.GetLength(1))
             {
                 // Only tile codes 1 to 5 count as standing ground.
-                Safe = safes.Contains(i[checkX, checkY]);
+                Safe = safes.Contains(groundCollisions[checkX, checkY]);
             }
             else Safe = false;
 
@@ -471,11 +471,11 @@ public class GameEvents : MonoBehaviour
         float percentZ = pos.z  - z;
 
         // Outside the playable area the method returns early, so Safe stays false.
-        if (pos.x < -0.5f - ground.size.x || pos.x > 5.5f + ground.size.x || pos.z < 0 || pos.z > i.GetLength(1)) return;
+        if (pos.x < -0.5f - ground.size.x || pos.x > 5.5f + ground.size.x || pos.z < 0 || pos.z > groundCollisions.GetLength(1)) return;
         x = Mathf.Clamp(x, 0, 6);
         if (percentZ > 0 && (0.5f - percentZ) < ground.size.y)
         {
-            if (safes.Contains(i[x, z + 1]))
+            if (safes.Contains(groundCollisions[x, z + 1]))
             {
                 Safe = true;
             }
@@ -483,7 +483,7 @@ public class GameEvents : MonoBehaviour
         if (x > 0 && percentX < 0 && (0.5f + percentX) < ground.size.x && !Safe)
         {
             CheckInteractiveGround(x-1, z);
-            if (safes.Contains(i[x - 1, z]))
+            if (safes.Contains(groundCollisions[x - 1, z]))
             {
                 Safe = true;
             }
@@ -494,7 +494,7 @@ public class GameEvents : MonoBehaviour
         if (x < 6 && percentX > 0 && (0.5f - percentX) < ground.size.x && !Safe)
         {
             CheckInteractiveGround(x + 1, z);
-            if (safes.Contains(i[x + 1, z]))
+            if (safes.Contains(groundCollisions[x + 1, z]))
             {
                 Safe = true;            
             }
@@ -504,7 +504,7 @@ public class GameEvents : MonoBehaviour
         
         if (percentZ < 0 && (0.5f + percentZ) < ground.size.y && !Safe)
         {
-            if (safes.Contains(i[x, z - 1]))
+            if (safes.Contains(groundCollisions[x, z - 1]))
             {
                 Safe = true;            
             }

@@ -61,7 +61,7 @@ public class LaserBlock : MonoBehaviour
     public void SetStateLeft(bool state)
     {
         // Active Current
-        if (!state) { laserLeft.SetActive(false); for (int i = 0; i < xEffector.Length; i++) if (xEffector[i]) GlobalValues.MainValues.gameEvents.j[0, i + 2, z] = 0; }
+        if (!state) { laserLeft.SetActive(false); for (int i = 0; i < xEffector.Length; i++) if (xEffector[i]) GlobalValues.MainValues.gameEvents.enemyCollisions[0, i + 2, z] = 0; }
 
         // Next
         if (left == null) return;
@@ -71,13 +71,13 @@ public class LaserBlock : MonoBehaviour
         {
             left.laserRight.SetActive(true);
             left.laserRight.transform.localScale = new Vector3(1, 1, Vector3.Distance(transform.position, left.transform.position));
-            for (int i = 0; i < xEffector.Length; i++) if (xEffector[i]) GlobalValues.MainValues.gameEvents.j[0, i + 2, z] = 6;
+            for (int i = 0; i < xEffector.Length; i++) if (xEffector[i]) GlobalValues.MainValues.gameEvents.enemyCollisions[0, i + 2, z] = 6;
         }
     }
     public void SetStateRight(bool state)
     {
         // Active Current
-        if (!state) { laserRight.SetActive(false); for (int i = 0; i < xnEffector.Length; i++) if (xnEffector[i]) GlobalValues.MainValues.gameEvents.j[0, i + 2, z] = 0; }
+        if (!state) { laserRight.SetActive(false); for (int i = 0; i < xnEffector.Length; i++) if (xnEffector[i]) GlobalValues.MainValues.gameEvents.enemyCollisions[0, i + 2, z] = 0; }
 
         // Next
         if (right == null) return;
@@ -86,7 +86,7 @@ public class LaserBlock : MonoBehaviour
         {
             right.laserLeft.SetActive(true);
             right.laserLeft.transform.localScale = new Vector3(1, 1, Vector3.Distance(transform.position, right.transform.position));
-            for (int i = 0; i < xnEffector.Length; i++) if (xnEffector[i]) GlobalValues.MainValues.gameEvents.j[0, i + 2, z] = 6;
+            for (int i = 0; i < xnEffector.Length; i++) if (xnEffector[i]) GlobalValues.MainValues.gameEvents.enemyCollisions[0, i + 2, z] = 6;
         }
     }
     /// <summary>
@@ -101,9 +101,9 @@ public class LaserBlock : MonoBehaviour
             if (yEffector[i])
             {
                 // Back to Front/ top = front
-                if (state) GlobalValues.MainValues.gameEvents.j[0, x + 3, z - (i + 1)] = 6;
+                if (state) GlobalValues.MainValues.gameEvents.enemyCollisions[0, x + 3, z - (i + 1)] = 6;
                 // Front to front // top = none
-                else GlobalValues.MainValues.gameEvents.j[0, x + 3, z - (i + 1)] = 0;
+                else GlobalValues.MainValues.gameEvents.enemyCollisions[0, x + 3, z - (i + 1)] = 0;
             }
     }
     /// <summary>
@@ -176,7 +176,7 @@ public class LaserBlock : MonoBehaviour
             if (left.activeRight && !left.laserRight.activeInHierarchy && !laserLeft.activeInHierarchy && altLeft == left.altRight)
             {
                 left.laserRight.SetActive(true);
-                for (int j = 0; j < xEffector.Length; j++) if (xEffector[j]) GlobalValues.MainValues.gameEvents.j[0, j + 2, z] = 6;
+                for (int j = 0; j < xEffector.Length; j++) if (xEffector[j]) GlobalValues.MainValues.gameEvents.enemyCollisions[0, j + 2, z] = 6;
             }
             else if (altLeft != left.altRight || !left.activeRight) left.SetStateRight(false);
         }
@@ -186,7 +186,7 @@ public class LaserBlock : MonoBehaviour
             if (right.activeLeft && !right.laserLeft.activeInHierarchy && !laserRight.activeInHierarchy && altRight == right.altLeft)
             {
                 right.laserLeft.SetActive(true);
-                for (int j = 0; j < xnEffector.Length; j++) if (xnEffector[j]) GlobalValues.MainValues.gameEvents.j[0, j + 2, z] = 6;
+                for (int j = 0; j < xnEffector.Length; j++) if (xnEffector[j]) GlobalValues.MainValues.gameEvents.enemyCollisions[0, j + 2, z] = 6;
             }
             else if (altRight != right.altLeft || !right.activeLeft) right.SetStateLeft(false);
         }
@@ -194,12 +194,12 @@ public class LaserBlock : MonoBehaviour
         {
             laserFront.SetActive(true);
             laserFront.transform.localScale = new Vector3(1, 1, Vector3.Distance(transform.position, front.transform.position));
-            for (int j = 0; j < yEffector.Length; j++) if (yEffector[j]) GlobalValues.MainValues.gameEvents.j[0, x + 3, z - (j + 1)] = 6;
+            for (int j = 0; j < yEffector.Length; j++) if (yEffector[j]) GlobalValues.MainValues.gameEvents.enemyCollisions[0, x + 3, z - (j + 1)] = 6;
         }
         else if(front != null) SetStateFront(false);
         // Marks this block's own tile as 5, apart from 6 for tiles under a beam and 0 for open
         // tiles.
-        GlobalValues.MainValues.gameEvents.j[0, x + 3, z] = 5;
+        GlobalValues.MainValues.gameEvents.enemyCollisions[0, x + 3, z] = 5;
     }
 
     /// <summary>
@@ -209,7 +209,7 @@ public class LaserBlock : MonoBehaviour
     public IEnumerator DynamicUpdate(bool falling, int x, int z)
     {
         // Lost Values
-        GlobalValues.MainValues.gameEvents.j[0, this.x + 3, this.z] = 0;
+        GlobalValues.MainValues.gameEvents.enemyCollisions[0, this.x + 3, this.z] = 0;
         SetStateLeft(false); SetStateRight(false); SetStateFront(false);
         this.x += x; this.z += z;
         // A falling block keeps its links cleared and does not re-link.

@@ -8,7 +8,7 @@ using UnityEngine;
 /// A fragile block (9 to 11) takes activeMaterial and falls when the ball reaches it; a mover block
 /// (12 to 14) slides one tile the way a crossed marker (hazard codes 8 to 11) points; an automatic
 /// mover (15 to 17) moves by (autoX, autoY) once the ball reaches it. A move carries the pieces'
-/// cells in GameEvents.i and j and in levelVisuals, and tells what rides on the pieces.
+/// cells in GameEvents.groundCollisions and enemyCollisions and in levelVisuals, and tells what rides on the pieces.
 /// </summary>
 public class ManagerDynamicGroups : MonoBehaviour
 {
@@ -56,12 +56,12 @@ public class ManagerDynamicGroups : MonoBehaviour
         StartCoroutine(groupType == GroupType.fragile ? Fall(gameEvents) : AutoMove(gameEvents));
     }
 
-    /// <summary>The ball crossed a marker of the block at [column, row] of GameEvents.j: the block moves by (x, z) tiles.</summary>
+    /// <summary>The ball crossed a marker of the block at [column, row] of GameEvents.enemyCollisions: the block moves by (x, z) tiles.</summary>
     public void TriggerGroup(int x, int z, GameEvents gameEvents, int row, int column)
     {
         // The marker fires once and stays behind.
-        for (int h = 0; h < gameEvents.j.GetLength(0); h++)
-            if (gameEvents.j[h, column, row] >= 8 && gameEvents.j[h, column, row] <= 11) gameEvents.j[h, column, row] = 0;
+        for (int h = 0; h < gameEvents.enemyCollisions.GetLength(0); h++)
+            if (gameEvents.enemyCollisions[h, column, row] >= 8 && gameEvents.enemyCollisions[h, column, row] <= 11) gameEvents.enemyCollisions[h, column, row] = 0;
         Shift(gameEvents, x, z);
     }
 
@@ -111,9 +111,9 @@ public class ManagerDynamicGroups : MonoBehaviour
         movedZ += dz;
         target += new Vector3(dx, 0, dz);
         foreach (Cell g in ground)
-            if (In(gameEvents.i, 0, g.column + dx, g.row + dz)) gameEvents.i[g.column + dx, g.row + dz] = g.code;
+            if (In(gameEvents.groundCollisions, 0, g.column + dx, g.row + dz)) gameEvents.groundCollisions[g.column + dx, g.row + dz] = g.code;
         foreach (Cell h in hazards)
-            if (In(gameEvents.j, 1, h.column + dx, h.row + dz)) gameEvents.j[h.layer, h.column + dx, h.row + dz] = h.code;
+            if (In(gameEvents.enemyCollisions, 1, h.column + dx, h.row + dz)) gameEvents.enemyCollisions[h.layer, h.column + dx, h.row + dz] = h.code;
         foreach (Cell v in visuals)
             if (In(tileGenerator.levelVisuals, 0, v.column + dx, v.row + dz)) tileGenerator.levelVisuals[v.column + dx, v.row + dz] = v.visual;
     }
@@ -126,10 +126,10 @@ public class ManagerDynamicGroups : MonoBehaviour
             // The lane and row the piece was built on.
             int lane = Mathf.RoundToInt(start.x + piece.localPosition.x) + 2, row = Mathf.RoundToInt(start.z + piece.localPosition.z);
             int c = lane + movedX + 1, r = row + movedZ;
-            if (In(gameEvents.i, 0, c, r))
+            if (In(gameEvents.groundCollisions, 0, c, r))
             {
-                ground.Add(new Cell() { column = c, row = r, code = gameEvents.i[c, r] });
-                gameEvents.i[c, r] = 0;
+                ground.Add(new Cell() { column = c, row = r, code = gameEvents.groundCollisions[c, r] });
+                gameEvents.groundCollisions[c, r] = 0;
             }
             if (In(tileGenerator.levelVisuals, 0, c, r))
             {
@@ -137,11 +137,11 @@ public class ManagerDynamicGroups : MonoBehaviour
                 tileGenerator.levelVisuals[c, r] = new TileGenerator.Storage();
             }
             foreach (Cell h in Hazards(lane, row))
-                if (In(gameEvents.j, 1, h.column, h.row))
+                if (In(gameEvents.enemyCollisions, 1, h.column, h.row))
                 {
-                    h.code = gameEvents.j[h.layer, h.column, h.row];
+                    h.code = gameEvents.enemyCollisions[h.layer, h.column, h.row];
                     hazards.Add(h);
-                    gameEvents.j[h.layer, h.column, h.row] = 0;
+                    gameEvents.enemyCollisions[h.layer, h.column, h.row] = 0;
                 }
         }
     }

@@ -84,7 +84,7 @@ public class Turret : MonoBehaviour
             {
                 ready = true;
                 SetState(active);
-                gameEvents.j[0, x + 3, z] = 5;
+                gameEvents.enemyCollisions[0, x + 3, z] = 5;
             }
 
             timer += Time.deltaTime;
@@ -99,7 +99,7 @@ public class Turret : MonoBehaviour
     public IEnumerator DynamicUpdate(bool falling, int x, int z)
     {
         // Clears the old cell before x and z move, and writes 5 at the new cell at the end.
-        gameEvents.j[0, this.x + 3, this.z] = 0;
+        gameEvents.enemyCollisions[0, this.x + 3, this.z] = 0;
         SetState(false, false, true);
         this.x = this.x + x;                                    //suma de las primitivas --> este metodo es unidireccional, es decir, una cosa o el otro
         this.z = this.z + z;                                    //solo se puede usar una de estas, ya que utiliza el ojeto front...
@@ -176,7 +176,7 @@ public class Turret : MonoBehaviour
 
         yield return null; //esperamos un frame, los 2 sig son para evitar que se buguie al estar activo con el que esta adelante
 
-        gameEvents.j[0, this.x + 3, this.z] = 5;
+        gameEvents.enemyCollisions[0, this.x + 3, this.z] = 5;
     }
 
     private IEnumerator DisableAnim()
@@ -221,7 +221,7 @@ public class Turret : MonoBehaviour
             {
                 if (effector[i])
                 {
-                    gameEvents.j[0, i, z] = (byte)(state ? 6 : 0);
+                    gameEvents.enemyCollisions[0, i, z] = (byte)(state ? 6 : 0);
                 }
             }
         }
@@ -251,7 +251,7 @@ public class Turret : MonoBehaviour
                 if (effector[i])
                 {
                     // 6 marks a cell hit by the laser and 0 clears it.
-                    gameEvents.j[0, i, z] = (byte)(state ? 6 : 0);
+                    gameEvents.enemyCollisions[0, i, z] = (byte)(state ? 6 : 0);
                 }
             }
         }

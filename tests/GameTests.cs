@@ -75,9 +75,9 @@ namespace Tests
         {
             using var h = Plain(Rows(60, Gem, Hole));
             h.Do("run 6");
-            Assert.Equal(0, Ball(h).j[0, 5, 10]);
+            Assert.Equal(0, Ball(h).enemyCollisions[0, 5, 10]);
             h.Do("click Retry", "run 0.1");
-            Assert.Equal(3, Ball(h).j[0, 5, 10]);
+            Assert.Equal(3, Ball(h).enemyCollisions[0, 5, 10]);
             Assert.True(Ball(h).enabled && !GlobalValues.MainValues.loose);
             Assert.InRange(Ball(h).transform.position.z, 2, 3);
             Assert.True(h.Get<TileGenerator>("Tiles").levelVisuals[2, 5].Tile);

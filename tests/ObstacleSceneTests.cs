@@ -51,7 +51,7 @@ namespace Tests
             Assert.Equal(0f, tiles.GetComponentInChildren<Leaning>().transform.eulerAngles.z);
             To(h, 31);
             Assert.Equal((0f, 1f), (road.localPosition.y, h.Get<Transform>("ExtendLine(Clone)").localPosition.x));
-            Assert.Equal(new byte[] { 1, 0, 1 }, new[] { Ball(h).i[3, 27], Ball(h).i[4, 27], Ball(h).i[5, 27] });
+            Assert.Equal(new byte[] { 1, 0, 1 }, new[] { Ball(h).groundCollisions[3, 27], Ball(h).groundCollisions[4, 27], Ball(h).groundCollisions[5, 27] });
             Assert.True(Ball(h).Safe);
         }
 
@@ -77,7 +77,7 @@ namespace Tests
         }
 
         /// <summary>The hazard cells of a row: columns 2 to 7, lanes -1 to 4.</summary>
-        static string Row(Harness h, int row) => string.Concat(Enumerable.Range(2, 6).Select(c => Ball(h).j[0, c, row]));
+        static string Row(Harness h, int row) => string.Concat(Enumerable.Range(2, 6).Select(c => Ball(h).enemyCollisions[0, c, row]));
 
         [Fact]
         public void APlateSwitchesItsGroupsDoorsLasersAndTurretsAndABeamKills()
@@ -135,7 +135,7 @@ namespace Tests
             {
                 string Ground(int row)
                 {
-                    return string.Concat(Enumerable.Range(0, 7).Select(c => Ball(h).i[c, row]));
+                    return string.Concat(Enumerable.Range(0, 7).Select(c => Ball(h).groundCollisions[c, row]));
                 }
                 h.Do("run 0.1");
                 ManagerDynamicGroups[] groups = h.Get<TileGenerator>("Tiles").GetComponentsInChildren<ManagerDynamicGroups>();
@@ -189,7 +189,7 @@ namespace Tests
             Assert.Equal((false, true, true, false), (laser.altLeft, laser.altRight, laser.altFront, laser.laserB.activeSelf));
             Assert.False(Cell(h, 4, 12).Enemy.GetComponent<DoorGate>().active);
             Assert.Equal(3, h.Get<Transform>("ExtendTile(Clone)").GetComponentsInChildren<ExtendTileObject>().Length);
-            Assert.Equal(1, Ball(h).i[5, 17]);
+            Assert.Equal(1, Ball(h).groundCollisions[5, 17]);
             To(h, 7.4f);
             Assert.False(turret.ready);
             To(h, 8.3f);
@@ -204,7 +204,7 @@ namespace Tests
             h.Do("run 0.3");
             Assert.Equal("056505", Row(h, 10));
             Assert.Equal(("056665", "005005", "650000"), (Row(h, 20), Row(h, 22), Row(h, 24)));
-            Assert.Equal((6, 6, 0, 0), (Ball(h).j[0, 2, 24], Ball(h).j[0, 0, 24], Ball(h).j[0, 8, 20], Ball(h).j[0, 8, 22]));
+            Assert.Equal((6, 6, 0, 0), (Ball(h).enemyCollisions[0, 2, 24], Ball(h).enemyCollisions[0, 0, 24], Ball(h).enemyCollisions[0, 8, 20], Ball(h).enemyCollisions[0, 8, 22]));
             Assert.Equal(("005000", "006000", "006000", "005000"), (Row(h, 26), Row(h, 27), Row(h, 28), Row(h, 29)));
             using (var end = new Harness())
             {
