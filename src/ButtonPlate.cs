@@ -26,10 +26,10 @@ public class ButtonPlate : MonoBehaviour
     /// </summary>
     public void SetUp(string args)
     {
-        string[] rag = args.Split('_');
-        altVisual = !rag[0][0].Equals('a');
-        type = rag[0][1].Equals('t');
-        groupID = int.Parse(rag[1]);
+        string[] config = args.Split('_');
+        altVisual = !config[0][0].Equals('a');
+        type = config[0][1].Equals('t');
+        groupID = int.Parse(config[1]);
 
         triggerA.SetActive(!altVisual);
         triggerB.SetActive(altVisual);

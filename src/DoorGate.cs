@@ -72,9 +72,9 @@ public class DoorGate : MonoBehaviour
         this.x = x;
         this.z = z;
 
-        string[] rag = args.Split('_');
-        group = int.Parse(rag[0]);
-        active = rag[1].Equals("t");
+        string[] config = args.Split('_');
+        group = int.Parse(config[0]);
+        active = config[1].Equals("t");
 
         StartCoroutine(Prepare());
     }

@@ -152,15 +152,15 @@ public class Editor1 : MonoBehaviour {
         LoadFilters();
     }
 
-    public void SetData(dataCapsule[,] a, string[] settings) {
+    public void SetData(dataCapsule[,] data, string[] settings) {
         levelData = new dataCapsule[5, 8192];
 
         for (int i = 0; i < 8192; i++) {
             for (int j = 0; j < 5; j++) {
-                // Copies only a.GetLength(1) - 1 rows from the source. Every row after that
+                // Copies only data.GetLength(1) - 1 rows from the source. Every row after that
                 // becomes an empty dataCapsule.
-                if (i < a.GetLength(1) - 1) {
-                    levelData[j, i] = a[j, i];
+                if (i < data.GetLength(1) - 1) {
+                    levelData[j, i] = data[j, i];
                 }
                 else {
                     levelData[j, i] = new dataCapsule();

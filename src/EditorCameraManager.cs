@@ -6,7 +6,7 @@ public class EditorCameraManager : MonoBehaviour
     public Editor1 editor;
     public ThemeManager tm;
     public Button Up;
-    private int t;
+    private int shownTheme;
     public float speed = 5f;
     void Start()
     {
@@ -26,24 +26,24 @@ public class EditorCameraManager : MonoBehaviour
     {
         Vector3 vec = this.transform.position;
         vec.z = Mathf.Clamp(vec.z + Input.GetAxis("Vertical") * Time.deltaTime * speed * 10, 0, 8181);
-        int i = 0;
-        // Picks the entry with the largest Tile below z+0.5; since n starts at -2, Tiles from -1
-        // up count, and theme 0, the one Start applies, stays when none match.
-        for (int xa = 0, n = -2; xa < editor.themes.Length; ++xa)
+        int theme = 0;
+        // Picks the entry with the largest Tile below z+0.5; since nearestTile starts at -2, Tiles
+        // from -1 up count, and theme 0, the one Start applies, stays when none match.
+        for (int i = 0, nearestTile = -2; i < editor.themes.Length; ++i)
         {
-            if (editor.themes[xa].Tile < vec.z + 0.5f && editor.themes[xa].Tile > n)
+            if (editor.themes[i].Tile < vec.z + 0.5f && editor.themes[i].Tile > nearestTile)
             {
-                n = editor.themes[xa].Tile;
-                i = editor.themes[xa].ThemeID;
+                nearestTile = editor.themes[i].Tile;
+                theme = editor.themes[i].ThemeID;
             }
         }
         this.transform.position = vec;
-        // t starts at 0, matching the theme Start applies, so ChangeTheme runs only when the
-        // section changes.
-        if (t != i)
+        // shownTheme starts at 0, matching the theme Start applies, so ChangeTheme runs only when
+        // the section changes.
+        if (shownTheme != theme)
         {
-            tm.ChangeTheme(i, false);
-            t = i;
+            tm.ChangeTheme(theme, false);
+            shownTheme = theme;
         }
     }
 }

@@ -11,7 +11,7 @@ public class ExtendTileObject : MonoBehaviour
     public float max = 1;
 
     float changeTimer;
-    bool isTrueByte;
+    bool txIShown;
 
     private void Update()
     {
@@ -21,10 +21,10 @@ public class ExtendTileObject : MonoBehaviour
         if (changeTimer <= 0)
         {
             changeTimer = Random.Range(0.05f, 1);
-            isTrueByte = !isTrueByte;
+            txIShown = !txIShown;
 
-            txI.SetActive(isTrueByte);
-            txO.SetActive(!isTrueByte);
+            txI.SetActive(txIShown);
+            txO.SetActive(!txIShown);
         }
     }
 

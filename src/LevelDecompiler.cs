@@ -33,7 +33,7 @@ public class LevelDecompiler : MonoBehaviour
     /// These eight bytes are written at the start of every saved file; loading compares only the
     /// first seven against GlobalValues.MainValues.levelIdentifier and skips the eighth.
     /// </summary>
-    static byte[] levelAddress = new byte[] { 0x6c, 0x6, 0x5, 0x4c, 0x35, 0x5f, 0x7f, 0x1 };
+    static byte[] levelSignature = new byte[] { 0x6c, 0x6, 0x5, 0x4c, 0x35, 0x5f, 0x7f, 0x1 };
 
     public string levelHeader = "RSR380-1b;null;<color=#00FF00>Editor Tester</color>;null;7;36;0;0;false;;";
     public string musicPath;
@@ -131,10 +131,10 @@ public class LevelDecompiler : MonoBehaviour
         dataCapsule[,] dc = new dataCapsule[5, dataRowList.Length + 1];
         // The column index is lane + 1, so lanes 0 to 4 use columns 1 to 5 and columns 0 and 6 are
         // never written here.
-        byte[,] cl = new byte[7, dataRowList.Length];
+        byte[,] groundCollisions = new byte[7, dataRowList.Length];
         // Indexed as [yLayer, column, row]; a lane j lands on column j + 3, so block offsets of -3
         // to +7 around a lane still fit the 11 columns.
-        byte[,,] cli = new byte[3, 11, dataRowList.Length];
+        byte[,,] enemyCollisions = new byte[3, 11, dataRowList.Length];
 
         for (int i = 0; i < dataRowList.Length; i++)
         {
@@ -181,7 +181,7 @@ public class LevelDecompiler : MonoBehaviour
                     {
                         // This marks the cell with 1; below, outside the editor, a grounded
                         // collision entry for the same id may overwrite that value.
-                        cl[j + 1, i] = 1;
+                        groundCollisions[j + 1, i] = 1;
                         break;
                     }
                 }
@@ -198,7 +198,7 @@ public class LevelDecompiler : MonoBehaviour
                         {
                             // Only the last block's collisionType is kept, because every pass
                             // writes to the same cell.
-                            cl[j + 1, i] = cs.block[k].collisionType;
+                            groundCollisions[j + 1, i] = cs.block[k].collisionType;
                         }
                     }
                 }
@@ -214,10 +214,10 @@ public class LevelDecompiler : MonoBehaviour
                         if (block.block[k].x + j + 3 >= 0 
                             && block.block[k].x + j + 3 < 11 
                             && block.block[k].z + i >= 0 
-                            && block.block[k].z + i < cli.GetLength(2) 
-                            && cli[block.block[k].yLayer, block.block[k].x + j + 3, block.block[k].z + i] != 5
-                            && cli[block.block[k].yLayer, block.block[k].x + j + 3, block.block[k].z + i] != 6)
-                            cli[block.block[k].yLayer, block.block[k].x + j + 3, block.block[k].z + i] = block.block[k].collisionType;
+                            && block.block[k].z + i < enemyCollisions.GetLength(2) 
+                            && enemyCollisions[block.block[k].yLayer, block.block[k].x + j + 3, block.block[k].z + i] != 5
+                            && enemyCollisions[block.block[k].yLayer, block.block[k].x + j + 3, block.block[k].z + i] != 6)
+                            enemyCollisions[block.block[k].yLayer, block.block[k].x + j + 3, block.block[k].z + i] = block.block[k].collisionType;
                     }
                 }
             }
@@ -304,7 +304,7 @@ public class LevelDecompiler : MonoBehaviour
             ui.SetLevelInfo(level[1], level[2]);
             te.SetValues(filters, themes);
             tg.SetValues(dc, Mathf.RoundToInt(length));
-            ge.SetCollisions(cl, cli);
+            ge.SetCollisions(groundCollisions, enemyCollisions);
             levelTracker.levelSpeed = float.Parse(level[4], CInfo);
             gs.levelSpeed = float.Parse(level[4], CInfo);
             if (music.Length > 4)
@@ -509,10 +509,10 @@ public class LevelDecompiler : MonoBehaviour
             {
                 using (BinaryReader binaryStream = new BinaryReader(fileStream))
                 {
-                    byte[] fixConduct = binaryStream.ReadBytes(7);
+                    byte[] signature = binaryStream.ReadBytes(7);
                     binaryStream.ReadBytes(1);
                     // When the signature does not match, the method returns with nothing read.
-                    if (fixConduct.SequenceEqual(GlobalValues.MainValues.levelIdentifier))
+                    if (signature.SequenceEqual(GlobalValues.MainValues.levelIdentifier))
                     {
                         byte[] headerArchive = ReadBlock(binaryStream);
                         byte[] eventsArchive = ReadBlock(binaryStream);
@@ -561,7 +561,7 @@ public class LevelDecompiler : MonoBehaviour
                 byte[] headerArchive = GZip.Compress(GZip.Encrypt(levelHeader)),
                     eventsArchive = GZip.Compress(GZip.Encrypt(levelEvents)),
                     dataArchive = GZip.Compress(GZip.Encrypt(levelData));
-                binaryStream.Write(levelAddress);
+                binaryStream.Write(levelSignature);
                 binaryStream.Write(headerArchive.Length);
                 binaryStream.Write(headerArchive, 0, headerArchive.Length);
                 binaryStream.Write(eventsArchive.Length);

@@ -61,9 +61,9 @@ public class TileGenerator : MonoBehaviour
         
         checkedTile = new bool[5, 8192];
         // First off, get rid of all existing tiles.
-        foreach (Transform i in transform)
+        foreach (Transform child in transform)
         {
-            Destroy(i.gameObject);
+            Destroy(child.gameObject);
         }
 
         // And some rebooting is required.
@@ -314,11 +314,11 @@ public class TileGenerator : MonoBehaviour
                     // Every tile set whose ID equals the code spawns a tile. Codes 28 and 29 also
                     // reach this loop, so a set with one of those IDs would spawn a second object
                     // on the same cell.
-                    foreach (TileSet i in tiles)
+                    foreach (TileSet set in tiles)
                     {
-                        if (i.ID == levelMemory[x, z].ID)
+                        if (set.ID == levelMemory[x, z].ID)
                         {
-                            GameObject ti = SpawnGround(x, z, levelMemory[x, z].ID, i, transform);
+                            GameObject ti = SpawnGround(x, z, levelMemory[x, z].ID, set, transform);
                             levelVisuals[x + 1, z].Tile = ti;
                             GenerateEnemy(x, z, ti);
                         }
@@ -410,7 +410,7 @@ public class TileGenerator : MonoBehaviour
 
     // ID's: 1) Slide right 2) Slide left 3) Lean left 4) Lean right
     // Should only be called with length-5 bool values (will throw exception.)
-    private void GenerateDynamicTile(bool[] a, int z, byte id)
+    private void GenerateDynamicTile(bool[] lanes, int z, byte id)
     {
         switch (id)
         {
@@ -421,13 +421,13 @@ public class TileGenerator : MonoBehaviour
                 Transform parent = Instantiate(reference.transform, new Vector3(0, 0, z), Quaternion.identity, transform);
                 for (byte b = 0; b < 5; b++)
                 {
-                    // In this expression, > binds tighter than &, so this is (a[b]) & (left > b),
-                    // a non-short-circuit bool AND.
-                    if (a[b] & left > b)
+                    // In this expression, > binds tighter than &, so this is
+                    // (lanes[b]) & (left > b), a non-short-circuit bool AND.
+                    if (lanes[b] & left > b)
                     {
                         left = b;
                     }
-                    if (a[b])
+                    if (lanes[b])
                     {
                         GameObject tile = reference; // It won't stop complaining without this.
                         // Shifts the group so its leftmost tile lands at x = -2. For example,
@@ -437,8 +437,8 @@ public class TileGenerator : MonoBehaviour
                         if (tiles[0].tile.Length > 1)
                         {
                             bool[] neighbour = new bool[2];
-                            if (b > 0) neighbour[0] = a[b - 1];
-                            if (b < 4) neighbour[1] = a[b + 1];
+                            if (b > 0) neighbour[0] = lanes[b - 1];
+                            if (b < 4) neighbour[1] = lanes[b + 1];
 
                             if (!neighbour[0] && !neighbour[1])
                             {
@@ -485,11 +485,11 @@ public class TileGenerator : MonoBehaviour
                 {
                     // Lanes are visited from 4 down, so right is set to the highest flagged lane
                     // before any tile is placed.
-                    if (a[b] & right < b)
+                    if (lanes[b] & right < b)
                     {
                         right = b;
                     }
-                    if (a[b])
+                    if (lanes[b])
                     {
                         GameObject tile = reference; // It won't stop complaining without this.
                         // Shifts the group so its rightmost tile lands at x = 2. For example,
@@ -499,8 +499,8 @@ public class TileGenerator : MonoBehaviour
                         if (tiles[0].tile.Length > 1)
                         {
                             bool[] neighbour = new bool[2];
-                            if (b > 0) neighbour[0] = a[b - 1];
-                            if (b < 4) neighbour[1] = a[b + 1];
+                            if (b > 0) neighbour[0] = lanes[b - 1];
+                            if (b < 4) neighbour[1] = lanes[b + 1];
 
                             if (!neighbour[0] && !neighbour[1])
                             {
@@ -554,7 +554,7 @@ public class TileGenerator : MonoBehaviour
 
                 for (byte b = 0; b < 5; b++)
                 {
-                    if (a[b])
+                    if (lanes[b])
                     {
                         if (parents[b])
                         {
@@ -563,9 +563,9 @@ public class TileGenerator : MonoBehaviour
                             // Walks right from b until the first unflagged lane j. The pivot goes
                             // at the midpoint of b and j. If the run reaches lane 4 and no gap is
                             // found, middlePos stays 2, which puts the pivot at x = 0.
-                            for (byte j = b; j < a.Length & leaner; j++)
+                            for (byte j = b; j < lanes.Length & leaner; j++)
                             {
-                                if (!a[j])
+                                if (!lanes[j])
                                 {
                                     leaner = false;
                                     // Calculate the position.
@@ -593,8 +593,8 @@ public class TileGenerator : MonoBehaviour
                         if (tiles[0].tile.Length > 1)
                         {
                             bool[] neighbour = new bool[2];
-                            if (b > 0) neighbour[0] = a[b - 1];
-                            if (b < 4) neighbour[1] = a[b + 1];
+                            if (b > 0) neighbour[0] = lanes[b - 1];
+                            if (b < 4) neighbour[1] = lanes[b + 1];
 
                             if (!neighbour[0] && !neighbour[1])
                             {
