@@ -148,7 +148,7 @@ public class ExtendTile : MonoBehaviour
             timer = Mathf.InverseLerp(transform.position.z - 4, transform.position.z+3, progress.position.z);
             foreach (ExtensionLine line in poses)
             {
-                line.line.transform.localPosition = Vector3.Lerp(new Vector3(0,0,0), new Vector3(line.offSetX, 0, line.offSetZ), -Mathf.Cos(timer * Mathf.PI) + 1.0f);
+                line.line.transform.localPosition = Vector3.Lerp(Vector3.zero, new Vector3(line.offSetX, 0, line.offSetZ), -Mathf.Cos(timer * Mathf.PI) + 1.0f);
             }
             yield return null;
         }

@@ -701,7 +701,7 @@ public class TileGenerator : MonoBehaviour
             case 64:
                 // These four codes store the enemy in levelVisuals and hand it this generator plus
                 // its cell, so it can look up neighbouring cells.
-                levelVisuals[x + 1, z].Enemy = Instantiate(main[1], tile.transform.position, Quaternion.Euler(0, 0, 0), tile.transform);
+                levelVisuals[x + 1, z].Enemy = Instantiate(main[1], tile.transform.position, Quaternion.identity, tile.transform);
                 levelVisuals[x + 1, z].Enemy.GetComponent<Turret>().SetUp(levelMemory[x, z].enemyArgs,x, z, this);
                 break;
             case 65:
@@ -709,11 +709,11 @@ public class TileGenerator : MonoBehaviour
                 levelVisuals[x + 1, z].Enemy.GetComponent<ButtonPlate>().SetUp(levelMemory[x, z].enemyArgs);
                 break;
             case 66:
-                levelVisuals[x + 1, z].Enemy = Instantiate(main[3], tile.transform.position, Quaternion.Euler(0, 0, 0), tile.transform);
+                levelVisuals[x + 1, z].Enemy = Instantiate(main[3], tile.transform.position, Quaternion.identity, tile.transform);
                 levelVisuals[x + 1, z].Enemy.GetComponent<LaserBlock>().SetUp(levelMemory[x, z].enemyArgs, x, z, this);
                 break;
             case 67:
-                levelVisuals[x + 1, z].Enemy = Instantiate(main[4], tile.transform.position, Quaternion.Euler(0, 0, 0), tile.transform);
+                levelVisuals[x + 1, z].Enemy = Instantiate(main[4], tile.transform.position, Quaternion.identity, tile.transform);
                 levelVisuals[x + 1, z].Enemy.GetComponent<DoorGate>().SetUp(levelMemory[x, z].enemyArgs, x, z, this);
                 break;
             case 104:
@@ -741,7 +741,7 @@ public class TileGenerator : MonoBehaviour
                         GameObject moduleBuffer = Instantiate(objs[id - 1].instance, tile.transform.position, Quaternion.identity, tile.transform);
                         // The rotation is reset here, then replaced outright by rotationModifier
                         // two lines below.
-                        moduleBuffer.transform.rotation = Quaternion.Euler(0, 0, 0);
+                        moduleBuffer.transform.rotation = Quaternion.identity;
                         ObjDefinitions props = moduleBuffer.GetComponent<ObjDefinitions>();
 
                         moduleBuffer.transform.localScale = objs[id - 1].mod.scaleModifier;

@@ -92,7 +92,7 @@ public class Turret : MonoBehaviour
             yield return null;
         }
 
-        turretHead.transform.localPosition = new Vector3(0, 0, 0);
+        turretHead.transform.localPosition = Vector3.zero;
 
     }
 
@@ -189,7 +189,7 @@ public class Turret : MonoBehaviour
             turretHead.transform.localPosition = new Vector3(0, 0, easing.GetAnimationEasing(0, 0.3f, timer));
             yield return null;
         }
-        turretHead.transform.localPosition = new Vector3(0, 0, 0);
+        turretHead.transform.localPosition = Vector3.zero;
 
     }
 
