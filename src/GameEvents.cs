@@ -149,13 +149,13 @@ public class GameEvents : MonoBehaviour
         {
             if (rend.enabled)
             {
-                float w = transform.position.z;
+                float ballZ = transform.position.z;
                 // During the win glide, x and y ease from the ball's position at the finish line
                 // back to the start lane. This happens between levelLength-1 and levelLength+8,
                 // while z keeps moving freely.
-                float l = Mathf.InverseLerp(GlobalValues.MainValues.levelLength-1, GlobalValues.MainValues.levelLength+8,transform.position.z);
-                transform.position = Vector3.Lerp(endPoses[0], new Vector3(StartPos.x, StartPos.y, transform.position.z), l);
-                transform.position = new Vector3(transform.position.x, transform.position.y, w);
+                float glide = Mathf.InverseLerp(GlobalValues.MainValues.levelLength-1, GlobalValues.MainValues.levelLength+8,transform.position.z);
+                transform.position = Vector3.Lerp(endPoses[0], new Vector3(StartPos.x, StartPos.y, transform.position.z), glide);
+                transform.position = new Vector3(transform.position.x, transform.position.y, ballZ);
                 // Hiding the renderer here also stops this block from running again, so Finish is
                 // only reported once.
                 if (transform.position.z > GlobalValues.MainValues.levelLength+9.5f)

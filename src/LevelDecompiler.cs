@@ -247,26 +247,26 @@ public class LevelDecompiler : MonoBehaviour
                     };
                     if (eventRowArguments.Length == 3)
                     {
-                        string[] ld = eventRowArguments[2].Split(new string[] { "/" }, StringSplitOptions.RemoveEmptyEntries);
-                        theme.levelDesign = new LevelDesign[ld.Length];
-                        for(int j = 0; j < ld.Length; j++)
+                        string[] designs = eventRowArguments[2].Split(new string[] { "/" }, StringSplitOptions.RemoveEmptyEntries);
+                        theme.levelDesign = new LevelDesign[designs.Length];
+                        for(int j = 0; j < designs.Length; j++)
                         {
                             theme.levelDesign[j] = new LevelDesign();
-                            string[] id = ld[j].Split(new string[] { "," }, StringSplitOptions.None);
-                            theme.levelDesign[j].type = short.Parse(id[0]);
-                            theme.levelDesign[j].style = byte.Parse(id[1]);
+                            string[] pair = designs[j].Split(new string[] { "," }, StringSplitOptions.None);
+                            theme.levelDesign[j].type = short.Parse(pair[0]);
+                            theme.levelDesign[j].style = byte.Parse(pair[1]);
                         }
                     }
                     // With four fields, the designs are taken from the fourth one and replace any
                     // list built from the third.
                     if (eventRowArguments.Length == 4)
                     {
-                        string[] id = eventRowArguments[3].Split('/');
-                        theme.levelDesign = new LevelDesign[id.Length];
-                        for (int j = 0; j < id.Length; j++)
+                        string[] designs = eventRowArguments[3].Split('/');
+                        theme.levelDesign = new LevelDesign[designs.Length];
+                        for (int j = 0; j < designs.Length; j++)
                         {
                             theme.levelDesign[j] = new LevelDesign();
-                            string[] newInfo = id[j].Split(',');
+                            string[] newInfo = designs[j].Split(',');
                             theme.levelDesign[j].type = short.Parse(newInfo[0]);
                             theme.levelDesign[j].style = byte.Parse(newInfo[1]);
                         }
@@ -395,12 +395,12 @@ public class LevelDecompiler : MonoBehaviour
         string[] processEvents = new string[tc.Length];
         for(int i = 0; i < tc.Length; i++)
         {
-            string[] ld = new string[tc[i].levelDesign.Length];
+            string[] designs = new string[tc[i].levelDesign.Length];
             for(int j = 0; j < tc[i].levelDesign.Length; j++)
-                ld[j] = string.Format("{0},{1}", tc[i].levelDesign[j].type, tc[i].levelDesign[j].style);
+                designs[j] = string.Format("{0},{1}", tc[i].levelDesign[j].type, tc[i].levelDesign[j].style);
             // A theme is always written with three fields, even when it has no designs, which
             // leaves an empty third field.
-            processEvents[i] = string.Format("1:{0},{1}:{2}", tc[i].Tile, tc[i].ThemeID, string.Join("/", ld));
+            processEvents[i] = string.Format("1:{0},{1}:{2}", tc[i].Tile, tc[i].ThemeID, string.Join("/", designs));
         }
         string[] filterEvents = new string[fc.Length];
         for (int i = 0; i < fc.Length; i++)

@@ -284,10 +284,10 @@ public class MenuLevelManager : MonoBehaviour
             }
             else
             {
-                string t = GlobalValues.Methods.NextAvaliableFile();
+                string newPath = GlobalValues.Methods.NextAvaliableFile();
 
-                SimpleFileBrowser.FileBrowserHelpers.CopyFile(SimpleFileBrowser.FileBrowser.Result[0], t);
-                AddCapsule(t);
+                SimpleFileBrowser.FileBrowserHelpers.CopyFile(SimpleFileBrowser.FileBrowser.Result[0], newPath);
+                AddCapsule(newPath);
             }
         }
     }
