@@ -91,7 +91,7 @@ public class MenuLevelManager : MonoBehaviour
         // The returned path replaces the old one so that AddCapsule opens the renamed file.
         for (int i = 0; i < filePaths.Length; i++)
         {
-            filePaths[i] = SimpleFileBrowser.FileBrowserHelpers.RenameFile(filePaths[i], "level" + i.ToString("D" + 5));
+            filePaths[i] = SimpleFileBrowser.FileBrowserHelpers.RenameFile(filePaths[i], "level" + i.ToString("D5"));
         }
 
         foreach (string file in filePaths)
