@@ -23,7 +23,7 @@ public static class GlobalValues
         public bool useHud = true;
         public bool useDebugger = true;
         public bool showFPS;
-        /// <summary>The first seven bytes of every level file (LevelDecompiler.levelAddress).</summary>
+        /// <summary>The first seven bytes of every level file (LevelDecompiler.levelSignature).</summary>
         public byte[] levelIdentifier = new byte[] { 0x6c, 0x6, 0x5, 0x4c, 0x35, 0x5f, 0x7f };
 
         [Header("The game scene")]
